@@ -1,0 +1,10 @@
+namespace HelperService.Entity
+{
+    /// <summary>
+    /// Empty result type, holds no members.
+    /// </summary>
+    public class PaipaiReturnStruct
+    {
+
+    }
+}
