@@ -157,8 +157,8 @@ namespace winSortTaobao
                     string tempStr = string.Empty;
 
                     TaobaoShowStyle tempstyle = (TaobaoShowStyle)int.Parse(style_Baobei);
-                    if (tempstyle == TaobaoShowStyle.Grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
-                    if (tempstyle == TaobaoShowStyle.List) tempStr = tHelper.CutHtmlBySearchForList(html);
+                    if (tempstyle == TaobaoShowStyle.grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
+                    if (tempstyle == TaobaoShowStyle.list) tempStr = tHelper.CutHtmlBySearchForList(html);
 
                     matchCount_Baobei = tHelper.GetMatchCount(tempStr, MyReadonly.SORT_LI_STR);
                     addNum_Baobei = MyReadonly.LI_LIST_COUNT_42_40;

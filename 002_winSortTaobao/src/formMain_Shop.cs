@@ -1420,8 +1420,8 @@ namespace winSortTaobao
                     // The first page is trimmed to its result block according to the display style
                     // before the item markers are counted.
                     TaobaoShowStyle tempstyle = (TaobaoShowStyle)int.Parse(style);
-                    if (tempstyle == TaobaoShowStyle.Grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
-                    if (tempstyle == TaobaoShowStyle.List) tempStr = tHelper.CutHtmlBySearchForList(html);
+                    if (tempstyle == TaobaoShowStyle.grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
+                    if (tempstyle == TaobaoShowStyle.list) tempStr = tHelper.CutHtmlBySearchForList(html);
 
                     matchCount = tHelper.GetMatchCount(tempStr, MyReadonly.SORT_LI_STR);
                     addNum = MyReadonly.LI_LIST_COUNT_42_40;

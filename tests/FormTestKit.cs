@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Tests
+{
+    /// <summary>
+    /// Reaches a form's designer fields and waits for its worker threads while pumping messages.
+    /// </summary>
+    internal static class FormTestKit
+    {
+        public static T Field<T>(object owner, string name)
+        {
+            FieldInfo f = owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)f.GetValue(owner);
+        }
+
+        public static object Call(object owner, string name, params object[] args)
+        {
+            MethodInfo m = owner.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return m.Invoke(owner, args);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                if (condition()) return true;
+                Thread.Sleep(20);
+            }
+            return condition();
+        }
+
+        /// <summary>
+        /// Writes a file beside the program for the length of a test, then puts the old text back.
+        /// </summary>
+        public static IDisposable Beside(string fileName, string text)
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, fileName);
+            string old = File.Exists(path) ? File.ReadAllText(path) : null;
+            File.WriteAllText(path, text);
+            return new Restore(() => { if (old == null) File.Delete(path); else File.WriteAllText(path, old); });
+        }
+
+        public static Form OpenForm(Type type)
+        {
+            foreach (Form f in Application.OpenForms)
+                if (f.GetType() == type) return f;
+            return null;
+        }
+
+        private class Restore : IDisposable
+        {
+            private readonly Action _undo;
+            public Restore(Action undo) { _undo = undo; }
+            public void Dispose() { _undo(); }
+        }
+    }
+}
