@@ -56,6 +56,22 @@ namespace Tests
             return null;
         }
 
+        /// <summary>
+        /// The text of the message box a worker thread has open (Mono's MessageBox form), which
+        /// is then closed; null while there is none.
+        /// </summary>
+        public static string TakeMessageBox()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm") continue;
+                string text = Field<string>(f, "msgbox_text");
+                f.Invoke((Action)f.Close);
+                return text;
+            }
+            return null;
+        }
+
         private class Restore : IDisposable
         {
             private readonly Action _undo;

@@ -1454,7 +1454,7 @@ namespace winSortTaobao
             {
                 if (GetNum == pages)
                 {
-                    SortResultGrid();
+                    Invoke((MethodInvoker)SortResultGrid);
                     QueryEnd_Shop();
                     CloseThread_Shop();
                     break;
@@ -1495,8 +1495,6 @@ namespace winSortTaobao
                 if (pIndex == 1) sortStr = sortList.SortIndexList[i].Sort.ToString();
                 else sortStr = (sortList.SortIndexList[i].Sort + sortI).ToString();
 
-                InsertResult(sortStr, pIndex.ToString(), oItems[1], sortList.SortIndexList[i].Baobei);
-
                 SortResultEntity entity = new SortResultEntity();
                 entity.Sort = sortStr;
                 entity.SortIndex = int.Parse(sortStr);
@@ -1504,7 +1502,13 @@ namespace winSortTaobao
                 entity.PageUri = oItems[1];
                 entity.Baobei = sortList.SortIndexList[i].Baobei;
 
-                AddTableRowsByList(entity);
+                // Pages finish on several pool threads at once. The list and the table bound to
+                // the grid are not thread-safe, so the rows are added on the window's thread.
+                Invoke((MethodInvoker)delegate
+                {
+                    InsertResult(sortStr, pIndex.ToString(), oItems[1], entity.Baobei);
+                    AddTableRowsByList(entity);
+                });
 
                 // The counters are shared across pool threads, hence the Interlocked increments.
                 Interlocked.Increment(ref sortNum);
@@ -1555,13 +1559,17 @@ namespace winSortTaobao
         #endregion
 
         #region 关闭查询Thread
+        /// <summary>
+        /// The watcher is stopped first: when the query thread calls this, aborting itself ends
+        /// the call, and a watcher left running would spin on forever.
+        /// </summary>
         private void CloseThread_Shop()
         {
-            if (thGetSore != null)
-                thGetSore.Abort();
-
             if (thIsGetSoreOver != null)
                 thIsGetSoreOver.Abort();
+
+            if (thGetSore != null)
+                thGetSore.Abort();
         }
         #endregion
 
