@@ -49,10 +49,13 @@ namespace Tests
             return new Restore(() => { if (old == null) File.Delete(path); else File.WriteAllText(path, old); });
         }
 
-        public static Form OpenForm(Type type)
+        /// <summary>
+        /// An open form by its class name (the MyControl dialogs are compiled into both programs).
+        /// </summary>
+        public static Form OpenForm(string typeName)
         {
             foreach (Form f in Application.OpenForms)
-                if (f.GetType() == type) return f;
+                if (f.GetType().Name == typeName) return f;
             return null;
         }
 

@@ -3,7 +3,6 @@ using System.Configuration;
 using System.IO;
 using System.Windows.Forms;
 using winSortTaobao;
-using winZhuiciMain_Taobao.MyControl;
 using Xunit;
 using static Tests.FormTestKit;
 
@@ -19,9 +18,20 @@ namespace Tests
             return form;
         }
 
-        private static void CloseDialog(Type type)
+        /// <summary>
+        /// The main window of either program: 002 (winSortTaobao) or 003 (winZhuiciMain_Taobao).
+        /// </summary>
+        private static Form OpenWindow(string program)
         {
-            Form dialog = OpenForm(type);
+            Form form = program == "002" ? (Form)new formMain() : new winZhuiciMain_Taobao.formMain();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static void CloseDialog(string typeName)
+        {
+            Form dialog = OpenForm(typeName);
             if (dialog != null) dialog.Invoke((Action)dialog.Close);
         }
 
@@ -39,42 +49,48 @@ namespace Tests
             }
         }
 
-        [Fact]
-        public void Load_ShowsTheAdsOfTheAdFile()
+        [Theory]
+        [InlineData("002", "店铺排名早知道", "新手开店指南", "http://tool.example/ad/3", "http://tool.example/ad/top")]
+        [InlineData("003", "追词排名跟踪", "掌柜经验分享", "http://tool.example/ad/23", "http://tool.example/ad/top2")]
+        public void Load_ShowsTheAdsOfTheAdFile(string program, string first, string last, string third, string top)
         {
-            using (formMain form = OpenWindow())
+            using (Form form = OpenWindow(program))
             {
-                Assert.True(WaitFor(() => Field<LinkLabel>(form, "llblAD6").Text == "新手开店指南"));
-                Assert.Equal("店铺排名早知道", Field<LinkLabel>(form, "llblAD1").Text);
+                Assert.True(WaitFor(() => Field<LinkLabel>(form, "llblAD6").Text == last));
+                Assert.Equal(first, Field<LinkLabel>(form, "llblAD1").Text);
                 Assert.Equal(System.Drawing.Color.FromArgb(0, 128, 0), Field<LinkLabel>(form, "llblAD2").LinkColor);
-                Assert.Equal("http://tool.example/ad/3", Field<string>(form, "WordLLink3"));
+                Assert.Equal(third, Field<string>(form, "WordLLink3"));
                 Assert.True(WaitFor(() => Field<PictureBox>(form, "picTopAD").Image != null));
-                Assert.Equal("http://tool.example/ad/top", Field<string>(form, "TopImageAdLink"));
+                Assert.Equal(top, Field<string>(form, "TopImageAdLink"));
             }
         }
 
-        [Fact]
-        public void Load_OpensTheUpdateDialogForANewerVersion()
+        [Theory]
+        [InlineData("002")]
+        [InlineData("003")]
+        public void Load_OpensTheUpdateDialogForANewerVersion(string program)
         {
             using (Beside("version.txt", "2.0\n新的功能\nhttp://tool.example/new\n"))
-            using (formMain form = OpenWindow())
+            using (Form form = OpenWindow(program))
             {
-                Assert.True(WaitFor(() => OpenForm(typeof(UpdateInfo)) != null));
-                Form dialog = OpenForm(typeof(UpdateInfo));
+                Assert.True(WaitFor(() => OpenForm("UpdateInfo") != null));
+                Form dialog = OpenForm("UpdateInfo");
                 Assert.Equal("2.0", Field<Label>(dialog, "lblVersion").Text);
                 Assert.Equal("http://tool.example/new", Field<LinkLabel>(dialog, "llblDownload").Text);
-                CloseDialog(typeof(UpdateInfo));
+                CloseDialog("UpdateInfo");
             }
         }
 
-        [Fact]
-        public void Load_OpensTheNoticeWhenThereIsOne()
+        [Theory]
+        [InlineData("002")]
+        [InlineData("003")]
+        public void Load_OpensTheNoticeWhenThereIsOne(string program)
         {
             using (Beside("gonggao.html", "<p>公告</p>"))
-            using (formMain form = OpenWindow())
+            using (Form form = OpenWindow(program))
             {
-                Assert.True(WaitFor(() => OpenForm(typeof(GongGao)) != null));
-                CloseDialog(typeof(GongGao));
+                Assert.True(WaitFor(() => OpenForm("GongGao") != null));
+                CloseDialog("GongGao");
             }
         }
     }

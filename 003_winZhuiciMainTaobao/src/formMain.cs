@@ -654,9 +654,9 @@ namespace winZhuiciMain_Taobao
                         // Style is stored as the numeric value of TaobaoShowStyle. A value that is
                         // not a number throws here, and the whole run is reported as failed.
                         var taobaoShowStyle = (TaobaoShowStyle)int.Parse(style);
-                        if (taobaoShowStyle == TaobaoShowStyle.GridStyle)
+                        if (taobaoShowStyle == TaobaoShowStyle.grid)
                             cutHtml = umh.CutHtmlBySearchForGrid(allHtmlCode);
-                        if (taobaoShowStyle == TaobaoShowStyle.ListStyle)
+                        if (taobaoShowStyle == TaobaoShowStyle.list)
                             cutHtml = umh.CutHtmlBySearchForList(allHtmlCode);
 
                         // The first page is counted on its own because its item count can differ
@@ -782,9 +782,9 @@ namespace winZhuiciMain_Taobao
                     }
                     string cutHtml = string.Empty;
                     var taobaoShowStyle = (TaobaoShowStyle)int.Parse(style);
-                    if (taobaoShowStyle == TaobaoShowStyle.GridStyle)
+                    if (taobaoShowStyle == TaobaoShowStyle.grid)
                         cutHtml = umh.CutHtmlBySearchForGrid(allHtmlCode);
-                    if (taobaoShowStyle == TaobaoShowStyle.ListStyle)
+                    if (taobaoShowStyle == TaobaoShowStyle.list)
                         cutHtml = umh.CutHtmlBySearchForList(allHtmlCode);
 
                     int firstPage = umh.GetMatchCount(cutHtml, MyReadonly.SORT_LI_STR);
