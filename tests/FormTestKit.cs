@@ -26,6 +26,16 @@ namespace Tests
             return m.Invoke(owner, args);
         }
 
+        /// <summary>
+        /// Shows a form and lets its Load run, as the program does at start.
+        /// </summary>
+        public static T Show<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
         public static bool WaitFor(Func<bool> condition, int milliseconds = 20000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
@@ -60,8 +70,8 @@ namespace Tests
         }
 
         /// <summary>
-        /// The text of the message box a worker thread has open (Mono's MessageBox form), which
-        /// is then closed; null while there is none.
+        /// The text of the message box that is open (Mono's MessageBox form), which is asked to
+        /// close; null while there is none.
         /// </summary>
         public static string TakeMessageBox()
         {
@@ -69,10 +79,23 @@ namespace Tests
             {
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 string text = Field<string>(f, "msgbox_text");
-                f.Invoke((Action)f.Close);
+                f.BeginInvoke((Action)f.Close);
                 return text;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Asks a dialog that another thread shows modally to close, again and again until done:
+        /// a close that comes before the dialog's modal loop has started is lost.
+        /// </summary>
+        public static bool CloseUntil(Form dialog, Func<bool> done)
+        {
+            return WaitFor(() =>
+            {
+                if (dialog.IsHandleCreated && !dialog.IsDisposed) dialog.BeginInvoke((Action)dialog.Close);
+                return done();
+            });
         }
 
         private class Restore : IDisposable

@@ -73,23 +73,25 @@ namespace Tests
             };
         }
 
-        private static T Show<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         /// <summary>
         /// Runs an action that opens a modal message box on this thread; returns the box's text.
         /// </summary>
         private static string MessageOf(Action act)
         {
             string text = null;
-            Thread closer = new Thread(() => { while ((text = TakeMessageBox()) == null) Thread.Sleep(50); });
+            bool returned = false;
+            Thread closer = new Thread(() =>
+            {
+                while (!returned)
+                {
+                    text = TakeMessageBox() ?? text;
+                    Thread.Sleep(50);
+                }
+            });
             closer.IsBackground = true;
             closer.Start();
             act();
+            returned = true;
             Assert.True(closer.Join(10000));
             return text;
         }

@@ -18,20 +18,12 @@ namespace Tests
             SearchSiteFixture.EnsureStarted();
         }
 
-        private static formMain OpenWindow()
-        {
-            formMain form = new formMain();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         [Fact]
         public void ShopQuery_RanksEverySellerItemAcrossPages()
         {
             List<string[]> matches = SearchSiteFixture.Matches("连衣裙");
             List<int> expected = Enumerable.Range(1, matches.Count).Where(r => matches[r - 1][1] == "花语女装").ToList();
-            using (formMain form = OpenWindow())
+            using (formMain form = Show(new formMain()))
             {
                 Field<TextBox>(form, "txtSeller_Shop").Text = "花语女装";
                 Field<TextBox>(form, "txtKeyWord_Shop").Text = "连衣裙";
@@ -54,16 +46,16 @@ namespace Tests
         [Fact]
         public void ShopQuery_KeywordWithNoResultSaysSo()
         {
-            using (formMain form = OpenWindow())
+            using (formMain form = Show(new formMain()))
             {
                 Field<TextBox>(form, "txtSeller_Shop").Text = "花语女装";
                 Field<TextBox>(form, "txtKeyWord_Shop").Text = "没有的东西";
                 Button query = Field<Button>(form, "btnQuery_Shop");
                 query.PerformClick();
                 string message = null;
-                Assert.True(WaitFor(() => (message = TakeMessageBox()) != null));
+                Assert.True(WaitFor(() => (message = TakeMessageBox() ?? message) != null
+                    && query.Enabled && Field<Label>(form, "lblState_Shop").Text == "查询完毕"));
                 Assert.Contains("没有查询到数据", message);
-                Assert.True(WaitFor(() => query.Enabled && Field<Label>(form, "lblState_Shop").Text == "查询完毕"));
             }
         }
 
@@ -71,7 +63,7 @@ namespace Tests
         public void ItemQuery_GivesRankPageAndPlace()
         {
             string title = SearchSiteFixture.Matches("连衣裙")[49][0];
-            using (formMain form = OpenWindow())
+            using (formMain form = Show(new formMain()))
             {
                 Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Field<TextBox>(form, "txtBaobei_Baobei").Text = title;
@@ -90,7 +82,7 @@ namespace Tests
         [Fact]
         public void ItemQuery_ShowsNForAnItemThatIsNotThere()
         {
-            using (formMain form = OpenWindow())
+            using (formMain form = Show(new formMain()))
             {
                 Field<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Field<TextBox>(form, "txtBaobei_Baobei").Text = "没有这个宝贝";

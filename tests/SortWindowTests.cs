@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using winSortTaobao;
 using Xunit;
@@ -10,35 +11,28 @@ namespace Tests
 {
     public class SortWindowTests
     {
-        private static formMain OpenWindow()
-        {
-            formMain form = new formMain();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         /// <summary>
         /// The main window of either program: 002 (winSortTaobao) or 003 (winZhuiciMain_Taobao).
         /// </summary>
         private static Form OpenWindow(string program)
         {
-            Form form = program == "002" ? (Form)new formMain() : new winZhuiciMain_Taobao.formMain();
-            form.Show();
-            Application.DoEvents();
-            return form;
+            return Show(program == "002" ? (Form)new formMain() : new winZhuiciMain_Taobao.formMain());
         }
 
-        private static void CloseDialog(string typeName)
+        /// <summary>
+        /// Closes the dialog that the window's thread opened, and waits for that thread to end,
+        /// so that no dialog of this test is left open (a modal one disables the later windows).
+        /// </summary>
+        private static void CloseDialog(Form window, string threadName, string typeName)
         {
-            Form dialog = OpenForm(typeName);
-            if (dialog != null) dialog.Invoke((Action)dialog.Close);
+            Thread thread = Field<Thread>(window, threadName);
+            Assert.True(CloseUntil(OpenForm(typeName), () => !thread.IsAlive));
         }
 
         [Fact]
         public void Load_ShowsCaptionAndFillsCombos()
         {
-            using (formMain form = OpenWindow())
+            using (formMain form = Show(new formMain()))
             {
                 Assert.Equal(ConfigurationManager.AppSettings["MajorCaption"] + "1.0", form.Text);
                 Assert.Equal(form.Text, Field<NotifyIcon>(form, "notifyIcon1").Text);
@@ -77,7 +71,7 @@ namespace Tests
                 Form dialog = OpenForm("UpdateInfo");
                 Assert.Equal("2.0", Field<Label>(dialog, "lblVersion").Text);
                 Assert.Equal("http://tool.example/new", Field<LinkLabel>(dialog, "llblDownload").Text);
-                CloseDialog("UpdateInfo");
+                CloseDialog(form, "thGetLastVer", "UpdateInfo");
             }
         }
 
@@ -90,7 +84,7 @@ namespace Tests
             using (Form form = OpenWindow(program))
             {
                 Assert.True(WaitFor(() => OpenForm("GongGao") != null));
-                CloseDialog("GongGao");
+                CloseDialog(form, "thGetGongGao", "GongGao");
             }
         }
     }
