@@ -1468,7 +1468,9 @@ namespace winSortTaobao
         /// </summary>
         private void GetSortPool_Shop(object o)
         {
-            lblState_Shop.Text = "开始查询...";
+            // Several pages run at once, and two threads setting one control at once can crash
+            // its drawing, so the controls, the list and the table are set on the window's thread.
+            Invoke((MethodInvoker)delegate { lblState_Shop.Text = "开始查询..."; });
             string oStr = o.ToString();
             string[] oItems = oStr.Split('|');
 
@@ -1502,8 +1504,6 @@ namespace winSortTaobao
                 entity.PageUri = oItems[1];
                 entity.Baobei = sortList.SortIndexList[i].Baobei;
 
-                // Pages finish on several pool threads at once. The list and the table bound to
-                // the grid are not thread-safe, so the rows are added on the window's thread.
                 Invoke((MethodInvoker)delegate
                 {
                     InsertResult(sortStr, pIndex.ToString(), oItems[1], entity.Baobei);
@@ -1517,7 +1517,7 @@ namespace winSortTaobao
             // This is incremented after all of the page's rows are added, so the watcher never
             // sorts before a finished page's rows are in.
             Interlocked.Increment(ref GetNum);
-            NumSetting_Shop();
+            Invoke((MethodInvoker)NumSetting_Shop);
         }
 
         private void InsertResult(string sortStr, string pageNo, string uriLink, string BaobeiName)
