@@ -97,7 +97,7 @@ namespace SearchSite
                 }
                 byte[] content = Encoding.UTF8.GetBytes(body);
                 byte[] head = Encoding.ASCII.GetBytes(string.Format(
-                    "HTTP/1.1 {0}\r\nContent-Type: text/html; charset=utf-8\r\nContent-Length: {1}\r\nConnection: close\r\n\r\n",
+                    "HTTP/1.0 {0}\r\nContent-Type: text/html; charset=utf-8\r\nContent-Length: {1}\r\nConnection: close\r\n\r\n",
                     status, content.Length));
                 stream.Write(head, 0, head.Length);
                 stream.Write(content, 0, content.Length);
