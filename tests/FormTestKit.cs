@@ -70,32 +70,46 @@ namespace Tests
         }
 
         /// <summary>
-        /// The text of the message box that is open (Mono's MessageBox form), which is asked to
-        /// close; null while there is none.
+        /// Runs act, which opens a modal dialog of the given class on this thread (its loop runs
+        /// inside act), while another thread reads the dialog and asks it to close, again and
+        /// again until act returns: a close that comes before the modal loop has started is lost.
+        /// Gives what was read, or null when no such dialog opened.
         /// </summary>
-        public static string TakeMessageBox()
+        public static T WhileOpen<T>(string typeName, Func<Form, T> read, Action act) where T : class
         {
-            foreach (Form f in Application.OpenForms)
+            T value = null;
+            bool returned = false;
+            Thread closer = new Thread(() =>
             {
-                if (f.GetType().Name != "MessageBoxForm") continue;
-                string text = Field<string>(f, "msgbox_text");
-                f.BeginInvoke((Action)f.Close);
-                return text;
-            }
-            return null;
+                while (!returned)
+                {
+                    try
+                    {
+                        Form dialog = OpenForm(typeName);
+                        if (dialog != null && dialog.IsHandleCreated && !dialog.IsDisposed)
+                        {
+                            value = read(dialog);
+                            dialog.BeginInvoke((Action)dialog.Close);
+                        }
+                    }
+                    catch (InvalidOperationException) { } // the dialog closed meanwhile
+                    Thread.Sleep(50);
+                }
+            });
+            closer.IsBackground = true;
+            closer.Start();
+            act();
+            returned = true;
+            Assert.True(closer.Join(10000));
+            return value;
         }
 
         /// <summary>
-        /// Asks a dialog that another thread shows modally to close, again and again until done:
-        /// a close that comes before the dialog's modal loop has started is lost.
+        /// The text of the message box (Mono's MessageBox form) that act opens.
         /// </summary>
-        public static bool CloseUntil(Form dialog, Func<bool> done)
+        public static string MessageOf(Action act)
         {
-            return WaitFor(() =>
-            {
-                if (dialog.IsHandleCreated && !dialog.IsDisposed) dialog.BeginInvoke((Action)dialog.Close);
-                return done();
-            });
+            return WhileOpen("MessageBoxForm", f => Field<string>(f, "msgbox_text"), act);
         }
 
         private class Restore : IDisposable

@@ -73,29 +73,6 @@ namespace Tests
             };
         }
 
-        /// <summary>
-        /// Runs an action that opens a modal message box on this thread; returns the box's text.
-        /// </summary>
-        private static string MessageOf(Action act)
-        {
-            string text = null;
-            bool returned = false;
-            Thread closer = new Thread(() =>
-            {
-                while (!returned)
-                {
-                    text = TakeMessageBox() ?? text;
-                    Thread.Sleep(50);
-                }
-            });
-            closer.IsBackground = true;
-            closer.Start();
-            act();
-            returned = true;
-            Assert.True(closer.Join(10000));
-            return text;
-        }
-
         private static Form Opened(string typeName)
         {
             Assert.True(WaitFor(() => OpenForm(typeName) != null));

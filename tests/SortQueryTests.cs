@@ -51,11 +51,11 @@ namespace Tests
                 Field<TextBox>(form, "txtSeller_Shop").Text = "花语女装";
                 Field<TextBox>(form, "txtKeyWord_Shop").Text = "没有的东西";
                 Button query = Field<Button>(form, "btnQuery_Shop");
-                query.PerformClick();
-                string message = null;
-                Assert.True(WaitFor(() => (message = TakeMessageBox() ?? message) != null
-                    && query.Enabled && Field<Label>(form, "lblState_Shop").Text == "查询完毕"));
-                Assert.Contains("没有查询到数据", message);
+                Assert.Contains("没有查询到数据", MessageOf(() =>
+                {
+                    query.PerformClick();
+                    Assert.True(WaitFor(() => query.Enabled && Field<Label>(form, "lblState_Shop").Text == "查询完毕"));
+                }));
             }
         }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Configuration;
+using System.Data;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,13 +21,26 @@ namespace Tests
         }
 
         /// <summary>
-        /// Closes the dialog that the window's thread opened, and waits for that thread to end,
-        /// so that no dialog of this test is left open (a modal one disables the later windows).
+        /// Opens the window and lets its service thread run until it ends, while the dialog of the
+        /// given class, which that thread has the window open, is read and closed (a modal one
+        /// left open would block the test).
         /// </summary>
-        private static void CloseDialog(Form window, string threadName, string typeName)
+        private static T ReadDialog<T>(string program, string threadName, string typeName, Func<Form, T> read) where T : class
         {
-            Thread thread = Field<Thread>(window, threadName);
-            Assert.True(CloseUntil(OpenForm(typeName), () => !thread.IsAlive));
+            Form form = null;
+            try
+            {
+                return WhileOpen(typeName, read, () =>
+                {
+                    form = OpenWindow(program);
+                    Thread thread = Field<Thread>(form, threadName);
+                    Assert.True(WaitFor(() => !thread.IsAlive));
+                });
+            }
+            finally
+            {
+                if (form != null) form.Dispose();
+            }
         }
 
         [Fact]
@@ -40,6 +54,37 @@ namespace Tests
                 Assert.Equal(7, Field<ComboBox>(form, "comSort_Baobei").Items.Count);
                 Assert.Equal("10", Field<ComboBox>(form, "comPages_Baobei").SelectedValue);
                 Assert.Equal(2, Field<TabControl>(form, "tabControl1").TabCount);
+            }
+        }
+
+        [Theory]
+        [InlineData("002")]
+        [InlineData("003")]
+        public void TrayHidesTheWindowAndBothWaysBackKeepItsLoadedState(string program)
+        {
+            using (Form form = OpenWindow(program))
+            {
+                Thread ads = Field<Thread>(form, "thGetAD");
+                ToolStripItem showMain = Field<ToolStripItem>(form, "itShowMain");
+                Action[] restores =
+                {
+                    () => Call(form, "notifyIcon1_DoubleClick", form, EventArgs.Empty),
+                    () => Call(form, "contextMenuStrip1_ItemClicked", form, new ToolStripItemClickedEventArgs(showMain))
+                };
+                foreach (Action restore in restores)
+                {
+                    form.WindowState = FormWindowState.Minimized;
+                    Assert.True(WaitFor(() => !form.Visible));
+                    restore();
+                    Assert.True(WaitFor(() => form.Visible && form.WindowState == FormWindowState.Normal));
+                }
+                Assert.Same(ads, Field<Thread>(form, "thGetAD"));
+                if (program == "002")
+                {
+                    Assert.Equal(4, Field<DataTable>(form, "dtResult").Columns.Count);
+                    Assert.Equal("99", Field<ComboBox>(form, "comSort_Shop").SelectedValue);
+                    Assert.Equal(7, Field<ComboBox>(form, "comSort_Baobei").Items.Count);
+                }
             }
         }
 
@@ -65,13 +110,10 @@ namespace Tests
         public void Load_OpensTheUpdateDialogForANewerVersion(string program)
         {
             using (Beside("version.txt", "2.0\n新的功能\nhttp://tool.example/new\n"))
-            using (Form form = OpenWindow(program))
             {
-                Assert.True(WaitFor(() => OpenForm("UpdateInfo") != null));
-                Form dialog = OpenForm("UpdateInfo");
-                Assert.Equal("2.0", Field<Label>(dialog, "lblVersion").Text);
-                Assert.Equal("http://tool.example/new", Field<LinkLabel>(dialog, "llblDownload").Text);
-                CloseDialog(form, "thGetLastVer", "UpdateInfo");
+                string[] shown = ReadDialog(program, "thGetLastVer", "UpdateInfo",
+                    d => new[] { Field<Label>(d, "lblVersion").Text, Field<LinkLabel>(d, "llblDownload").Text });
+                Assert.Equal(new[] { "2.0", "http://tool.example/new" }, shown);
             }
         }
 
@@ -81,10 +123,8 @@ namespace Tests
         public void Load_OpensTheNoticeWhenThereIsOne(string program)
         {
             using (Beside("gonggao.html", "<p>公告</p>"))
-            using (Form form = OpenWindow(program))
             {
-                Assert.True(WaitFor(() => OpenForm("GongGao") != null));
-                CloseDialog(form, "thGetGongGao", "GongGao");
+                Assert.NotNull(ReadDialog(program, "thGetGongGao", "GongGao", d => d));
             }
         }
     }

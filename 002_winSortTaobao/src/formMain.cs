@@ -42,10 +42,6 @@ namespace winSortTaobao
         {
             InitializeComponent();
 
-            // Worker threads and thread-pool callbacks in this form write to labels, grids and
-            // buttons directly. This setting stops WinForms from throwing on those writes.
-            CheckForIllegalCrossThreadCalls = false;
-
             // This swaps in the custom renderer for the top tool strip, which has a transparent
             // background and bold white text.
             toolStrip.Renderer = new Toolstrip();
@@ -66,15 +62,24 @@ namespace winSortTaobao
         /// </summary>
         private void formMain_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again whenever the handle is recreated (a change of ShowInTaskbar
+            // does that); the load work runs once, as on .NET.
+            Load -= formMain_Load;
+
             // The tray icon shares the caption, so its hover text matches the window title.
             this.Text = notifyIcon1.Text = WinCaption;
 
             BindCombo_Shop();
             CreateResult();
 
-            GetAD();
-            GetLastVersion();
-            GetGongGao();
+            // Mono raises Load while it still creates the handle, before Invoke knows the window's
+            // thread, so the service threads start once the handle is made.
+            BeginInvoke((MethodInvoker)delegate
+            {
+                GetAD();
+                GetLastVersion();
+                GetGongGao();
+            });
         }
 
         /// <summary>
@@ -182,8 +187,8 @@ namespace winSortTaobao
 
         /// <summary>
         /// The service returns a string array. When element 0 is "1", elements 1 to 3 are passed to
-        /// the update dialog. The dialog runs modally on this worker thread, with the form as
-        /// owner.
+        /// the update dialog. The dialog runs modally on the window's thread, with the form as
+        /// owner, while this worker waits.
         /// </summary>
         private void GetLastVerThread()
         {
@@ -198,8 +203,7 @@ namespace winSortTaobao
                 // check silently.
                 if (info[0] == "1")
                 {
-                    UpdateInfo updf = new UpdateInfo(info[1], info[2], info[3]);
-                    updf.ShowDialog(this);
+                    Invoke((MethodInvoker)delegate { new UpdateInfo(info[1], info[2], info[3]).ShowDialog(this); });
                 }
 
                 service.Dispose();
@@ -231,42 +235,48 @@ namespace winSortTaobao
                 byte[] img = ad.ADImage;
                 TopImageAdLink = ad.ADlink;
 
-                // A null image leaves the picture box empty, but the link from the ad is still
-                // stored.
-                if (img != null)
+                // The controls are set on the window's thread; the service calls stay on this one.
+                Invoke((MethodInvoker)delegate
                 {
-                    MemoryStream ms = new MemoryStream(img);
-                    Bitmap mmp = new Bitmap(ms);
-                    picTopAD.Image = mmp;
-                }
+                    // A null image leaves the picture box empty, but the link from the ad is
+                    // still stored.
+                    if (img != null)
+                    {
+                        MemoryStream ms = new MemoryStream(img);
+                        Bitmap mmp = new Bitmap(ms);
+                        picTopAD.Image = mmp;
+                    }
+                });
 
                 WordAd[] wAd = service.GetAdWord("W001");
+                Invoke((MethodInvoker)delegate
+                {
+                    llblAD1.Text = wAd[0].ADWord;
+                    // Each word ad supplies its own RGB link colour. Components outside 0 to 255
+                    // make FromArgb throw, which skips the remaining ads.
+                    llblAD1.LinkColor = Color.FromArgb(wAd[0].ADColorR, wAd[0].ADColorG, wAd[0].ADColorB);
+                    WordLLink1 = wAd[0].ADlink;
 
-                llblAD1.Text = wAd[0].ADWord;
-                // Each word ad supplies its own RGB link colour. Components outside 0 to 255 make
-                // FromArgb throw, which skips the remaining ads.
-                llblAD1.LinkColor = Color.FromArgb(wAd[0].ADColorR, wAd[0].ADColorG, wAd[0].ADColorB);
-                WordLLink1 = wAd[0].ADlink;
+                    llblAD2.Text = wAd[1].ADWord;
+                    llblAD2.LinkColor = Color.FromArgb(wAd[1].ADColorR, wAd[1].ADColorG, wAd[1].ADColorB);
+                    WordLLink2 = wAd[1].ADlink;
 
-                llblAD2.Text = wAd[1].ADWord;
-                llblAD2.LinkColor = Color.FromArgb(wAd[1].ADColorR, wAd[1].ADColorG, wAd[1].ADColorB);
-                WordLLink2 = wAd[1].ADlink;
+                    llblAD3.Text = wAd[2].ADWord;
+                    llblAD3.LinkColor = Color.FromArgb(wAd[2].ADColorR, wAd[2].ADColorG, wAd[2].ADColorB);
+                    WordLLink3 = wAd[2].ADlink;
 
-                llblAD3.Text = wAd[2].ADWord;
-                llblAD3.LinkColor = Color.FromArgb(wAd[2].ADColorR, wAd[2].ADColorG, wAd[2].ADColorB);
-                WordLLink3 = wAd[2].ADlink;
+                    llblAD4.Text = wAd[3].ADWord;
+                    llblAD4.LinkColor = Color.FromArgb(wAd[3].ADColorR, wAd[3].ADColorG, wAd[3].ADColorB);
+                    WordLLink4 = wAd[3].ADlink;
 
-                llblAD4.Text = wAd[3].ADWord;
-                llblAD4.LinkColor = Color.FromArgb(wAd[3].ADColorR, wAd[3].ADColorG, wAd[3].ADColorB);
-                WordLLink4 = wAd[3].ADlink;
+                    llblAD5.Text = wAd[4].ADWord;
+                    llblAD5.LinkColor = Color.FromArgb(wAd[4].ADColorR, wAd[4].ADColorG, wAd[4].ADColorB);
+                    WordLLink5 = wAd[4].ADlink;
 
-                llblAD5.Text = wAd[4].ADWord;
-                llblAD5.LinkColor = Color.FromArgb(wAd[4].ADColorR, wAd[4].ADColorG, wAd[4].ADColorB);
-                WordLLink5 = wAd[4].ADlink;
-
-                llblAD6.Text = wAd[5].ADWord;
-                llblAD6.LinkColor = Color.FromArgb(wAd[5].ADColorR, wAd[5].ADColorG, wAd[5].ADColorB);
-                WordLLink6 = wAd[5].ADlink;
+                    llblAD6.Text = wAd[5].ADWord;
+                    llblAD6.LinkColor = Color.FromArgb(wAd[5].ADColorR, wAd[5].ADColorG, wAd[5].ADColorB);
+                    WordLLink6 = wAd[5].ADlink;
+                });
 
                 // The service is disposed only on the success path.
                 service.Dispose();
@@ -328,14 +338,13 @@ namespace winSortTaobao
 
         #region  GetGongGao
         /// <summary>
-        /// The notice thread is set to STA because it opens a dialog, presumably one that renders
-        /// HTML. It is set before Start, since the apartment cannot change afterwards.
+        /// The notice is fetched on its own thread; its dialog, which renders HTML, opens on the
+        /// window's thread.
         /// </summary>
         private void GetGongGao()
         {
             thGetGongGao = new Thread(new ThreadStart(this.GetGongGaoThread));
             thGetGongGao.IsBackground = true;
-            thGetGongGao.ApartmentState = ApartmentState.STA;
             thGetGongGao.Start();
 
         }
@@ -352,8 +361,7 @@ namespace winSortTaobao
 
                 if (!string.IsNullOrEmpty(gongGaoHtml))
                 {
-                    GongGao gongg = new GongGao(gongGaoHtml);
-                    gongg.ShowDialog();
+                    Invoke((MethodInvoker)delegate { new GongGao(gongGaoHtml).ShowDialog(); });
                 }
             }
             catch (Exception)

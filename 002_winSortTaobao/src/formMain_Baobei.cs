@@ -135,9 +135,11 @@ namespace winSortTaobao
             uriStr_Baobei = string.Empty;
             uriStr_Baobei = GetFirstPageUrl(KeyWord_Baobei, sort_Baobei, platform_Baobei, style_Baobei, checkPara_Baobei);
 
+            // The searches run on this thread; the messages and the controls are set on the
+            // window's thread.
             if (string.IsNullOrEmpty(uriStr_Baobei))
             {
-                MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题");
+                Invoke((MethodInvoker)delegate { MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题"); });
             }
             else
             {
@@ -148,8 +150,11 @@ namespace winSortTaobao
                 // A true result means the keyword returned nothing. The query ends immediately.
                 if (isHave)
                 {
-                    MessageBox.Show("给的关键字没有查询到数据，请检查关键字是否正确！");
-                    QueryEnd_Baobei();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        MessageBox.Show("给的关键字没有查询到数据，请检查关键字是否正确！");
+                        QueryEnd_Baobei();
+                    });
                     CloseThread_Baobei();
                 }
                 else
@@ -168,7 +173,7 @@ namespace winSortTaobao
                     if ((matchCount_Baobei == 45 || matchCount_Baobei == 42) && style_Baobei == "0")
                     { addNum_Baobei = MyReadonly.LI_LIST_COUNT_45_42; }
 
-                    lblState_Baobei.Text = "开始查询...";
+                    Invoke((MethodInvoker)delegate { lblState_Baobei.Text = "开始查询..."; });
                     Uri[] uris = URLCreator.CreateUri(pages_Baobei, uriStr_Baobei, matchCount_Baobei, addNum_Baobei);
 
                     for (int i = 0; i < uris.Length; i++)
@@ -176,7 +181,7 @@ namespace winSortTaobao
                         // The counter goes up before the page is fetched. It counts pages
                         // attempted, including the page where the item is found.
                         GetNum_Baobei++;
-                        NumSetting_Baobei();
+                        Invoke((MethodInvoker)NumSetting_Baobei);
 
                         Uri uri = uris[i];
                         int pageNo = i + 1;
@@ -202,14 +207,14 @@ namespace winSortTaobao
                             if (pageNo == 1) GotSort_Baobei = sortList.SortIndex.ToString();
                             else GotSort_Baobei = (sortList.SortIndex + sortI).ToString();
 
-                            ResultSetting_Baobei();
+                            Invoke((MethodInvoker)ResultSetting_Baobei);
                             break;
                         }
                     }
 
                     // This is reached whether or not the item was found. If it was not, the labels
                     // still show "N".
-                    QueryEnd_Baobei();
+                    Invoke((MethodInvoker)QueryEnd_Baobei);
                 }
             }
         }

@@ -1397,7 +1397,7 @@ namespace winSortTaobao
 
             if (string.IsNullOrEmpty(uriStr))
             {
-                MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题");
+                Invoke((MethodInvoker)delegate { MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题"); });
             }
             else
             {
@@ -1409,8 +1409,11 @@ namespace winSortTaobao
 
                 if (isHave)
                 {
-                    MessageBox.Show("给的关键字没有查询到数据，请检查关键字是否正确！");
-                    QueryEnd_Shop();
+                    Invoke((MethodInvoker)delegate
+                    {
+                        MessageBox.Show("给的关键字没有查询到数据，请检查关键字是否正确！");
+                        QueryEnd_Shop();
+                    });
                     CloseThread_Shop();
                 }
                 else
@@ -1454,8 +1457,7 @@ namespace winSortTaobao
             {
                 if (GetNum == pages)
                 {
-                    Invoke((MethodInvoker)SortResultGrid);
-                    QueryEnd_Shop();
+                    Invoke((MethodInvoker)delegate { SortResultGrid(); QueryEnd_Shop(); });
                     CloseThread_Shop();
                     break;
                 }

@@ -103,10 +103,6 @@ namespace winZhuiciMain_Taobao
             InitializeComponent();
 
             InitializeTimer();
-            // The timers and the worker threads all write to controls without marshalling. With
-            // this check on, those writes would throw InvalidOperationException when a debugger is
-            // attached.
-            Control.CheckForIllegalCrossThreadCalls = false;
 
             toolStrip.Renderer = new Toolstrip();
         }
@@ -132,6 +128,10 @@ namespace winZhuiciMain_Taobao
         /// <param name="e"></param>
         private void formMain_Load(object sender, EventArgs e)
         {
+            // Mono raises Load again whenever the handle is recreated (a change of ShowInTaskbar
+            // does that); the load work runs once, as on .NET.
+            Load -= formMain_Load;
+
             Text = this.notifyIcon1.Text = WinCaption;
 
             LoadPlanData_Shop();
@@ -143,11 +143,16 @@ namespace winZhuiciMain_Taobao
             LoadState_Shop();
             LoadState_Baobei();
 
-            GetAD();
+            // Mono raises Load while it still creates the handle, before Invoke knows the window's
+            // thread, so the service threads start once the handle is made.
+            BeginInvoke((MethodInvoker)delegate
+            {
+                GetAD();
 
-            GetLastVersion();//检查最新版本
+                GetLastVersion();//检查最新版本
 
-            GetGongGao();//获取最新公告
+                GetGongGao();//获取最新公告
+            });
         }
 
 
@@ -448,19 +453,21 @@ namespace winZhuiciMain_Taobao
                 // the same second then no longer matches, so the run is not started twice.
                 SettingNextTime_Baobei();
 
-                WriteLog("时间点" + time + "查询单个宝贝排名计划任务执行开始");
+                // The search runs on the timer's thread; the log, the counts and the state are
+                // written on the window's thread.
+                Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询单个宝贝排名计划任务执行开始"); });
                 bool bIsSuccess = this.BeginPlan_Baobei(time);
                 string strResult;
                 if (bIsSuccess)
                 {
                     strResult = "成功";
-                    LoadTaskData_Baobei();
+                    Invoke((MethodInvoker)LoadTaskData_Baobei);
                 }
                 else
                 {
                     strResult = "失败";
                 }
-                WriteLog("时间点" + time + "查询单个宝贝排名计划任务执行结束 结果：" + strResult);
+                Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询单个宝贝排名计划任务执行结束 结果：" + strResult); });
 
                 IsTastRun_Baobei = false;
 
@@ -469,9 +476,9 @@ namespace winZhuiciMain_Taobao
                 // day.
                 if (nextTime_Baobei == time)
                 {
-                    WriteLog("当前所有查询单个宝贝排名计划任务执行完毕，任务自动停止");
+                    Invoke((MethodInvoker)delegate { WriteLog("当前所有查询单个宝贝排名计划任务执行完毕，任务自动停止"); });
                     TaskState_Baobei = false;
-                    LoadState_Baobei();
+                    Invoke((MethodInvoker)LoadState_Baobei);
                 }
             }
         }
@@ -493,19 +500,21 @@ namespace winZhuiciMain_Taobao
                 // point again.
                 SettingNextTime_Shop();
 
-                WriteLog("时间点" + time + "查询网店所有宝贝排名计划任务执行开始");
+                // The search runs on the timer's thread; the log, the counts and the state are
+                // written on the window's thread.
+                Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询网店所有宝贝排名计划任务执行开始"); });
                 bool bIsSuccess = BeginPlan_Shop(time);
                 string strResult;
                 if (bIsSuccess)
                 {
                     strResult = "成功";
-                    LoadTaskData_Shop();
+                    Invoke((MethodInvoker)LoadTaskData_Shop);
                 }
                 else
                 {
                     strResult = "失败";
                 }
-                WriteLog("时间点" + time + "查询网店所有宝贝排名计划任务执行结束 结果：" + strResult);
+                Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询网店所有宝贝排名计划任务执行结束 结果：" + strResult); });
 
                 IsTastRun_Shop = false;
 
@@ -513,9 +522,9 @@ namespace winZhuiciMain_Taobao
                 // itself.
                 if (nextTime_Shop == time)
                 {
-                    WriteLog("当前所有查询网店所有宝贝排名计划任务执行完毕，任务自动停止");
+                    Invoke((MethodInvoker)delegate { WriteLog("当前所有查询网店所有宝贝排名计划任务执行完毕，任务自动停止"); });
                     TaskState_Shop = false;
-                    LoadState_Shop();
+                    Invoke((MethodInvoker)LoadState_Shop);
                 }
             }
         }
@@ -1089,10 +1098,9 @@ namespace winZhuiciMain_Taobao
                 if (mess[0] == "1")
                 {
                     //有新版本
-                    UpdateInfo updateInfo = new UpdateInfo(mess[1], mess[2], mess[3]);
-                    // The dialog runs modally on this background thread and blocks it until the
-                    // user closes it.
-                    updateInfo.ShowDialog(this);
+                    // The dialog runs modally on the window's thread, and this background thread
+                    // waits until the user closes it.
+                    Invoke((MethodInvoker)delegate { new UpdateInfo(mess[1], mess[2], mess[3]).ShowDialog(this); });
                 }
                 updateService.Dispose();
             }
@@ -1129,42 +1137,49 @@ namespace winZhuiciMain_Taobao
                 ImageAd imgAd = adService.GetAdImage("I002");
                 byte[] bytesImage = imgAd.ADImage;
                 TopImageAdLink = imgAd.ADlink;
-                // A null image leaves picTopAD empty, but the link is still replaced.
-                if (bytesImage != null)
+                // The controls are set on the window's thread; the service calls stay on this one.
+                Invoke((MethodInvoker)delegate
                 {
-                    MemoryStream ms = new MemoryStream(bytesImage);
-                    Bitmap bmp = new Bitmap(ms);
-                    picTopAD.Image = bmp;
-                }
+                    // A null image leaves picTopAD empty, but the link is still replaced.
+                    if (bytesImage != null)
+                    {
+                        MemoryStream ms = new MemoryStream(bytesImage);
+                        Bitmap bmp = new Bitmap(ms);
+                        picTopAD.Image = bmp;
+                    }
+                });
 
                 //加载连接
                 WordAd[] wordAdArray = adService.GetAdWord("W002");
-                // Exactly six word ads are read. If fewer come back, the labels already filled
-                // keep their new text and the rest keep their defaults, because the exception is
-                // swallowed.
-                llblAD1.Text = wordAdArray[0].ADWord;
-                llblAD1.LinkColor = Color.FromArgb(wordAdArray[0].ADColorR, wordAdArray[0].ADColorG, wordAdArray[0].ADColorB);
-                WordLLink1 = wordAdArray[0].ADlink;
+                Invoke((MethodInvoker)delegate
+                {
+                    // Exactly six word ads are read. If fewer come back, the labels already
+                    // filled keep their new text and the rest keep their defaults, because the
+                    // exception is swallowed.
+                    llblAD1.Text = wordAdArray[0].ADWord;
+                    llblAD1.LinkColor = Color.FromArgb(wordAdArray[0].ADColorR, wordAdArray[0].ADColorG, wordAdArray[0].ADColorB);
+                    WordLLink1 = wordAdArray[0].ADlink;
 
-                llblAD2.Text = wordAdArray[1].ADWord;
-                llblAD2.LinkColor = Color.FromArgb(wordAdArray[1].ADColorR, wordAdArray[1].ADColorG, wordAdArray[1].ADColorB);
-                WordLLink2 = wordAdArray[1].ADlink;
+                    llblAD2.Text = wordAdArray[1].ADWord;
+                    llblAD2.LinkColor = Color.FromArgb(wordAdArray[1].ADColorR, wordAdArray[1].ADColorG, wordAdArray[1].ADColorB);
+                    WordLLink2 = wordAdArray[1].ADlink;
 
-                llblAD3.Text = wordAdArray[2].ADWord;
-                llblAD3.LinkColor = Color.FromArgb(wordAdArray[2].ADColorR, wordAdArray[2].ADColorG, wordAdArray[2].ADColorB);
-                WordLLink3 = wordAdArray[2].ADlink;
+                    llblAD3.Text = wordAdArray[2].ADWord;
+                    llblAD3.LinkColor = Color.FromArgb(wordAdArray[2].ADColorR, wordAdArray[2].ADColorG, wordAdArray[2].ADColorB);
+                    WordLLink3 = wordAdArray[2].ADlink;
 
-                llblAD4.Text = wordAdArray[3].ADWord;
-                llblAD4.LinkColor = Color.FromArgb(wordAdArray[3].ADColorR, wordAdArray[3].ADColorG, wordAdArray[3].ADColorB);
-                WordLLink4 = wordAdArray[3].ADlink;
+                    llblAD4.Text = wordAdArray[3].ADWord;
+                    llblAD4.LinkColor = Color.FromArgb(wordAdArray[3].ADColorR, wordAdArray[3].ADColorG, wordAdArray[3].ADColorB);
+                    WordLLink4 = wordAdArray[3].ADlink;
 
-                llblAD5.Text = wordAdArray[4].ADWord;
-                llblAD5.LinkColor = Color.FromArgb(wordAdArray[4].ADColorR, wordAdArray[4].ADColorG, wordAdArray[4].ADColorB);
-                WordLLink5 = wordAdArray[4].ADlink;
+                    llblAD5.Text = wordAdArray[4].ADWord;
+                    llblAD5.LinkColor = Color.FromArgb(wordAdArray[4].ADColorR, wordAdArray[4].ADColorG, wordAdArray[4].ADColorB);
+                    WordLLink5 = wordAdArray[4].ADlink;
 
-                llblAD6.Text = wordAdArray[5].ADWord;
-                llblAD6.LinkColor = Color.FromArgb(wordAdArray[5].ADColorR, wordAdArray[5].ADColorG, wordAdArray[5].ADColorB);
-                WordLLink6 = wordAdArray[5].ADlink;
+                    llblAD6.Text = wordAdArray[5].ADWord;
+                    llblAD6.LinkColor = Color.FromArgb(wordAdArray[5].ADColorR, wordAdArray[5].ADColorG, wordAdArray[5].ADColorB);
+                    WordLLink6 = wordAdArray[5].ADlink;
+                });
 
                 // Dispose is skipped when an exception is thrown earlier in this block.
                 adService.Dispose();
@@ -1233,8 +1248,6 @@ namespace winZhuiciMain_Taobao
         {
             thGetGongGao = new Thread(new ThreadStart(GetGongGaoThread));
             thGetGongGao.IsBackground = true;
-            // The thread must be STA because it creates and shows a form (GongGao).
-            thGetGongGao.ApartmentState = ApartmentState.STA;
             thGetGongGao.Start();
         }
 
@@ -1250,9 +1263,9 @@ namespace winZhuiciMain_Taobao
 
                 if (!string.IsNullOrEmpty(llblGongGaoFullContent))
                 {
-                    GongGao gonggao = new GongGao(llblGongGaoFullContent);
-                    // ShowDialog blocks this background thread until the notice is closed.
-                    gonggao.ShowDialog();
+                    // The notice opens on the window's thread, and this background thread waits
+                    // until it is closed.
+                    Invoke((MethodInvoker)delegate { new GongGao(llblGongGaoFullContent).ShowDialog(); });
                 }
             }
             catch (Exception)
