@@ -15,17 +15,22 @@ namespace Tests
 {
     /// <summary>
     /// 003: plans and results live under Application.StartupPath, which is the test host's folder
-    /// here; each test starts and ends with none there.
+    /// here; each test starts and ends with none there. The plans are times of one day, so a test
+    /// waits, where need be, for the new day: the half minute before its start and the minute
+    /// after it lie in one day.
     /// </summary>
     public class PlanWindowTests : IDisposable
     {
-        private static readonly string Today = DateTime.Now.ToString("yyyyMMdd");
+        private static readonly TimeSpan Back = TimeSpan.FromSeconds(30), Ahead = TimeSpan.FromMinutes(1);
+        private static string Today { get { return DateTime.Now.ToString("yyyyMMdd"); } }
         private readonly List<string[]> dresses = SearchSiteFixture.Matches("连衣裙");
 
         public PlanWindowTests()
         {
             SearchSiteFixture.EnsureStarted();
             Dispose();
+            for (DateTime now = DateTime.Now; now.TimeOfDay < Back || now.TimeOfDay + Ahead >= TimeSpan.FromDays(1); now = DateTime.Now)
+                Thread.Sleep(now.Date.AddDays(now.TimeOfDay < Back ? 0 : 1) + Back - now);
         }
 
         public void Dispose()
@@ -167,8 +172,10 @@ namespace Tests
         [Fact]
         public void PlanRunsAtItsTimePointsAndStopsAfterTheLast()
         {
+            // Both points are still ahead when 开始 is pressed, after the window has opened on a
+            // busy machine too, and the second comes when the first run has ended.
             DateTime now = DateTime.Now;
-            Write(At(MyReadonly.PLANPATH_SHOP), ShopPlan(Time(now.AddSeconds(3)), Time(now.AddSeconds(5))));
+            Write(At(MyReadonly.PLANPATH_SHOP), ShopPlan(Time(now.AddSeconds(10)), Time(now.AddSeconds(14))));
             List<int> expected = Enumerable.Range(1, dresses.Count).Where(r => dresses[r - 1][1] == "花语女装").ToList();
             using (formMain main = Show(new formMain()))
             {
@@ -179,10 +186,10 @@ namespace Tests
 
                 Assert.Equal("2", Field<Label>(main, "lblTaskNum_Shop").Text);
                 string log = Field<TextBox>(main, "txtLog").Text;
-                Assert.Contains("时间点" + Time(now.AddSeconds(5)) + "查询网店所有宝贝排名计划任务执行结束 结果：成功", log);
+                Assert.Contains("时间点" + Time(now.AddSeconds(14)) + "查询网店所有宝贝排名计划任务执行结束 结果：成功", log);
                 Assert.Contains("任务自动停止", log);
                 TaskResult_ShopEntity result = (TaskResult_ShopEntity)SimpleSerializer.Deserialize(typeof(TaskResult_ShopEntity),
-                    FileHelper.ReadTxtFile(At(MyReadonly.TASKPATH_SHOP, Today, Time(now.AddSeconds(3)).Replace(":", "_"))));
+                    FileHelper.ReadTxtFile(At(MyReadonly.TASKPATH_SHOP, Today, Time(now.AddSeconds(10)).Replace(":", "_"))));
                 Assert.Equal(expected, result.resultKeywordList[0].sorts.Select(s => s.Sort));
                 Assert.Equal((expected.Last() - 1) / 40 + 1, result.resultKeywordList[0].sorts.Last().page);
 
@@ -252,11 +259,11 @@ namespace Tests
         public void NextTimePointIsTheFirstOneAfterNow()
         {
             DateTime now = DateTime.Now;
-            Write(At(MyReadonly.PLANPATH_SHOP), ShopPlan(Time(now.AddSeconds(-30)), Time(now.AddMinutes(30)), Time(now.AddMinutes(50))));
+            Write(At(MyReadonly.PLANPATH_SHOP), ShopPlan(Time(now.AddSeconds(-30)), Time(now.AddSeconds(30)), Time(now.AddSeconds(50))));
             using (formMain main = Show(new formMain()))
             {
                 Call(main, "SettingNextTime_Shop");
-                Assert.Equal(Time(now.AddMinutes(30)), Field<string>(main, "nextTime_Shop"));
+                Assert.Equal(Time(now.AddSeconds(30)), Field<string>(main, "nextTime_Shop"));
             }
         }
 
