@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Net;
 using System.Windows.Forms;
 using HelperService.Entity;
 using HelperService.Service;
@@ -146,6 +147,13 @@ namespace Tests
             Assert.Equal(new[] { 5, 40 }, found.SortIndexList.Select(s => s.Sort));
             Assert.All(found.SortIndexList, s => Assert.Equal(3, s.page));
             Assert.Equal(matches[119][0], found.SortIndexList[1].Baobei);
+        }
+
+        [Fact]
+        public void PageThatCannotBeFetchedGivesTheFetchError()
+        {
+            Assert.Throws<WebException>(() => helper.GetSortForTaobao(new TaobaoParaStruct
+            { QueryUrl = new Uri("http://s.taobao.com/nothing"), Seller = "木子家", ShowStyle = TaobaoShowStyle.grid }));
         }
 
         [Fact]

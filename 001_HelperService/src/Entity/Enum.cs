@@ -52,11 +52,7 @@ namespace HelperService.Entity
     public enum TaobaoObjectType
     {
         goods = 1,
-        /// <summary>
-        /// goods and shop share the value 1, so the two cannot be told apart once stored or
-        /// compared.
-        /// </summary>
-        shop = 1,
+        shop = 2,
     }
     
 }

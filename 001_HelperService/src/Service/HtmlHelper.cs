@@ -35,6 +35,8 @@ namespace HelperService.Service
             }
             catch (Exception)
             {
+                // The first response, if any, is closed before the second attempt replaces it.
+                if (resp != null) resp.Close();
                 req = (HttpWebRequest)WebRequest.Create(uri);
                 req.UserAgent = "Mozilla/4.0 (compatible; MSIE 8.0; Windows NT 6.1)";
                 req.Method = "GET";
@@ -45,10 +47,11 @@ namespace HelperService.Service
             }
             finally
             {
-                sr.Close();
-                strm.Close();
-                resp.Close();
-                req.Abort();
+                // What a failed attempt never made is null, and the attempt's own error goes on.
+                if (sr != null) sr.Close();
+                if (strm != null) strm.Close();
+                if (resp != null) resp.Close();
+                if (req != null) req.Abort();
 
             }
             return html;

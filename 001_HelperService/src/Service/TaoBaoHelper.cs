@@ -78,8 +78,8 @@ namespace HelperService.Service
                     continue;
                 }
                 int sort = GetIndexBySubstring(cutedHtml, para.Baobeis[i]);
-                // A position of 0 only comes from a list with no items, so it is left out of the
-                // results.
+                // A position of -1 means the name stands outside every item, so it is left out of
+                // the results.
                 if (sort > 0)
                 {
                     SortReturnStruct srs = new SortReturnStruct();
@@ -143,7 +143,7 @@ namespace HelperService.Service
                     return index;
                 index++;
             }
-            return index - 1;
+            return -1;
         }
         private IList<SortReturnStruct> GetAllIndexBySubstring(string html, string seller)
         {

@@ -58,11 +58,13 @@ namespace HelperService.Service
 
         /// <summary>
         /// Returns the text of the first title attribute, from just after the opening quote up to
-        /// the next quote-bracket pair.
+        /// the next quote-bracket pair, or an empty string when there is no title attribute.
         /// </summary>
         public string CutBaobeiNameByCutedHtml(string cutedHtml)
         {
             int startIndex = cutedHtml.IndexOf(MyReadonly.CUT_BAOBEI_START);
+            if (startIndex == -1)
+                return string.Empty;
             // Skips the marker itself, so for title="abc"> the remaining text begins at abc.
             string tempResult = cutedHtml.Substring(startIndex + MyReadonly.CUT_BAOBEI_START.Length);
             int endIndex = tempResult.IndexOf(MyReadonly.CUT_BAOBEI_END);
