@@ -358,10 +358,11 @@ namespace winSortTaobao
             {
                 GongGaoService service = new GongGaoService();
                 string gongGaoHtml = service.GetHtml();
+                service.Dispose();
 
                 if (!string.IsNullOrEmpty(gongGaoHtml))
                 {
-                    Invoke((MethodInvoker)delegate { new GongGao(gongGaoHtml).ShowDialog(); });
+                    Invoke((MethodInvoker)delegate { using (GongGao gongGao = new GongGao(gongGaoHtml)) gongGao.ShowDialog(); });
                 }
             }
             catch (Exception)

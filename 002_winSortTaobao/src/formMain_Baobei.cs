@@ -139,7 +139,11 @@ namespace winSortTaobao
             // window's thread.
             if (string.IsNullOrEmpty(uriStr_Baobei))
             {
-                Invoke((MethodInvoker)delegate { MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题"); });
+                Invoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题");
+                    QueryEnd_Baobei();
+                });
             }
             else
             {

@@ -1397,7 +1397,12 @@ namespace winSortTaobao
 
             if (string.IsNullOrEmpty(uriStr))
             {
-                Invoke((MethodInvoker)delegate { MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题"); });
+                Invoke((MethodInvoker)delegate
+                {
+                    MessageBox.Show("查询验证出错，请检查是否有最新版本，升级解决问题");
+                    QueryEnd_Shop();
+                });
+                CloseThread_Shop();
             }
             else
             {

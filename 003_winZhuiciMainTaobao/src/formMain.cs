@@ -1260,12 +1260,13 @@ namespace winZhuiciMain_Taobao
             {
                 GongGaoService gongGaoService = new GongGaoService();
                 string llblGongGaoFullContent = gongGaoService.GetHtml();
+                gongGaoService.Dispose();
 
                 if (!string.IsNullOrEmpty(llblGongGaoFullContent))
                 {
                     // The notice opens on the window's thread, and this background thread waits
                     // until it is closed.
-                    Invoke((MethodInvoker)delegate { new GongGao(llblGongGaoFullContent).ShowDialog(); });
+                    Invoke((MethodInvoker)delegate { using (GongGao gongGao = new GongGao(llblGongGaoFullContent)) gongGao.ShowDialog(); });
                 }
             }
             catch (Exception)
