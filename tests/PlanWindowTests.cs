@@ -63,7 +63,7 @@ namespace Tests
             return new PlanSetting_ShopEntity
             {
                 MappingList = new List<SellerMappingKeywords>
-                { new SellerMappingKeywords { Seller = "花语女装", KeyWords = new List<string> { "连衣裙", "没有的东西" } } },
+                { new SellerMappingKeywords { Seller = "花语女装", KeyWords = new List<string> { "没有的东西", "连衣裙" } } },
                 Times = times.ToList(), PlatFroms = "0", Style = "0", OrderBy = "99", Pages = "10"
             };
         }
@@ -219,7 +219,10 @@ namespace Tests
         [Fact]
         public void BaobeiPlanRunFindsEachItemWithRankAndPage()
         {
-            Write(At(MyReadonly.PLANPATH_BAOBEI), BaobeiPlan("23:59:59"));
+            // A keyword with no result before it leaves the later mappings searched.
+            PlanSetting_BaobeiEntity plan = BaobeiPlan("23:59:59");
+            plan.MappingList.Insert(0, new KeywordMappingBaobeis { Keyword = "没有的东西", Baobei = new List<string> { "某宝贝" } });
+            Write(At(MyReadonly.PLANPATH_BAOBEI), plan);
             using (formMain main = Show(new formMain()))
             {
                 Assert.Equal(true, Call(main, "BeginPlan_Baobei", "10:00:00"));
@@ -277,7 +280,7 @@ namespace Tests
                 Field<Button>(main, "btnCheckMapping_Shop").PerformClick();
                 TreeNode seller = Field<TreeView>(Opened("CheckMapping_Shop"), "tvMapping").Nodes[0];
                 Assert.Equal("花语女装", seller.Text);
-                Assert.Equal(new[] { "连衣裙", "没有的东西" }, seller.Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "没有的东西", "连衣裙" }, seller.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
                 Field<Button>(main, "btnCheckMapping_Baobei").PerformClick();
                 TreeNode keyword = Field<TreeView>(Opened("CheckMapping_Baobei"), "tvMapping").Nodes[0];

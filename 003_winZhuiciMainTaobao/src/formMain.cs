@@ -654,10 +654,9 @@ namespace winZhuiciMain_Taobao
                         //取得第一页HTML
                         var umh = new TaoboHtmlHelper();
                         string allHtmlCode = umh.GetHtmlByUri(new Uri(firstUrl));
-                        // A "not found" page leaves the keyword loop, so the rest of this seller's
-                        // keywords are not searched. The results gathered so far for this mapping
-                        // are still saved below.
-                        if (umh.IsNoFound(allHtmlCode)) break;
+                        // A "not found" page skips this keyword only; the seller's other keywords
+                        // are still searched.
+                        if (umh.IsNoFound(allHtmlCode)) continue;
 
                         string cutHtml = string.Empty;
                         // Style is stored as the numeric value of TaobaoShowStyle. A value that is
@@ -785,9 +784,9 @@ namespace winZhuiciMain_Taobao
                     string allHtmlCode = umh.GetHtmlByUri(new Uri(firstUrl));
                     if (umh.IsNoFound(allHtmlCode))
                     {
-                        // A "not found" page leaves the whole mapping loop, so the later mappings
-                        // are skipped. The results collected so far are still saved.
-                        break;
+                        // A "not found" page skips this mapping only; the later mappings are still
+                        // searched.
+                        continue;
                     }
                     string cutHtml = string.Empty;
                     var taobaoShowStyle = (TaobaoShowStyle)int.Parse(style);
