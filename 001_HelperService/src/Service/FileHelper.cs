@@ -129,9 +129,7 @@ namespace HelperService.Service
         {
             // Counts only the files directly in the folder, not those in subfolders. Throws if the
             // folder does not exist.
-            DirectoryInfo Dir = new DirectoryInfo(filepath);
-            int count = Dir.GetFiles().Length;
-            return count;
+            return new DirectoryInfo(filepath).GetFiles().Length;
         }
         /// <summary>
         /// Returns only the files at the top level of the folder. Throws if the folder does not
@@ -139,8 +137,7 @@ namespace HelperService.Service
         /// </summary>
         public static FileInfo[] GetFilesInDirectory(string filepath)
         {
-            DirectoryInfo Dir = new DirectoryInfo(filepath);
-            return Dir.GetFiles();
+            return new DirectoryInfo(filepath).GetFiles();
         }
     }
     

@@ -59,11 +59,9 @@ namespace HelperService.Service
         /// <summary>
         /// Counts non-overlapping matches of the pattern. The pattern is compiled on every call.
         /// </summary>
-        public int GetMatchCount(string Html, string Regex)
+        public int GetMatchCount(string html, string pattern)
         {
-            Regex reg = new Regex(Regex);
-            MatchCollection matches = reg.Matches(Html);
-            return matches.Count;
+            return new Regex(pattern).Matches(html).Count;
         }
     }
 }

@@ -19,11 +19,9 @@ namespace HelperService.Service
             //有时候淘宝被封了，这里会会获取到“很抱歉，您要访问的页面暂时无法访问”
             TaoboHtmlHelper thh = new TaoboHtmlHelper();
             TaobaoReturnStruct trs = new TaobaoReturnStruct();
-            Uri qUrl = para.QueryUrl;
-            string html = thh.GetHtmlByUri(qUrl);
+            string html = thh.GetHtmlByUri(para.QueryUrl);
             //判断没有找到符合的宝贝
-            bool IsNoFound = thh.IsNoFound(html);
-            if (IsNoFound)
+            if (thh.IsNoFound(html))
             {
                 trs.SortIndex = -1;
                 return trs;
@@ -42,8 +40,7 @@ namespace HelperService.Service
                 trs.SortIndex = -1;
                 return trs;
             }
-            int sort = GetIndexBySubstring(cutedHtml, para.Seller);
-            trs.SortIndex = sort;
+            trs.SortIndex = GetIndexBySubstring(cutedHtml, para.Seller);
             return trs;
         }
         /// <summary>
@@ -56,11 +53,9 @@ namespace HelperService.Service
             //有时候淘宝被封了，这里会会获取到“很抱歉，您要访问的页面暂时无法访问”
             TaoboHtmlHelper thh = new TaoboHtmlHelper();
             TaobaoReturnStruct trs = new TaobaoReturnStruct();
-            Uri qUrl = para.QueryUrl;
-            string html = thh.GetHtmlByUri(qUrl);
+            string html = thh.GetHtmlByUri(para.QueryUrl);
             //判断没有找到符合的宝贝
-            bool IsNoFound = thh.IsNoFound(html);
-            if (IsNoFound)
+            if (thh.IsNoFound(html))
             {
                 trs.SortIndexList = new List<SortReturnStruct>();
                 return trs;
@@ -102,11 +97,9 @@ namespace HelperService.Service
             //有时候淘宝被封了，这里会会获取到“很抱歉，您要访问的页面暂时无法访问”
             TaoboHtmlHelper thh = new TaoboHtmlHelper();
             TaobaoReturnStruct trs = new TaobaoReturnStruct();
-            Uri qUrl = para.QueryUrl;
-            string html = thh.GetHtmlByUri(qUrl);
+            string html = thh.GetHtmlByUri(para.QueryUrl);
             //判断没有找到符合的宝贝
-            bool IsNoFound = thh.IsNoFound(html);
-            if (IsNoFound)
+            if (thh.IsNoFound(html))
             {
                 trs.SortIndexList = new List<SortReturnStruct>();
                 return trs;
@@ -121,8 +114,7 @@ namespace HelperService.Service
                 trs.SortIndexList = new List<SortReturnStruct>();
                 return trs;
             }
-            IList<SortReturnStruct> list = GetAllIndexBySubstring(cutedHtml, para.Seller);
-            trs.SortIndexList = list;
+            trs.SortIndexList = GetAllIndexBySubstring(cutedHtml, para.Seller);
             return trs;
         }
 

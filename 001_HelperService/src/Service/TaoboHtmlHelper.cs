@@ -20,8 +20,7 @@ namespace HelperService.Service
         {
             // Takes the fixed character range 61087 to 160517, a length of 99430; a page shorter
             // than 160517 characters throws.
-            string resoult = fullHtml.Substring(MyReadonly.CUT_ISTART_INDEX, MyReadonly.CUT_IEND_INDEX - MyReadonly.CUT_ISTART_INDEX);
-            return resoult;
+            return fullHtml.Substring(MyReadonly.CUT_ISTART_INDEX, MyReadonly.CUT_IEND_INDEX - MyReadonly.CUT_ISTART_INDEX);
         }
 
         /// <summary>
@@ -36,8 +35,7 @@ namespace HelperService.Service
 
             // Both markers must be present with the end after the start, otherwise a -1 index or
             // negative length makes Substring throw.
-            string resoult = fullHtml.Substring(startIndex, endIndex - startIndex);
-            return resoult;
+            return fullHtml.Substring(startIndex, endIndex - startIndex);
         }
 
         public string CutHtmlBySearchForList(string fullHtml)
@@ -46,14 +44,12 @@ namespace HelperService.Service
             int endIndex = fullHtml.IndexOf(MyReadonly.CUT_END_STR_LIST);
 
             // The result keeps the start marker and stops just before the end marker.
-            string resoult = fullHtml.Substring(startIndex, endIndex - startIndex);
-            return resoult;
+            return fullHtml.Substring(startIndex, endIndex - startIndex);
         }
 
         public bool IsNoFound(string fullHtml)
         {
-            bool result = fullHtml.Contains(MyReadonly.NO_FOUND_STR);
-            return result;
+            return fullHtml.Contains(MyReadonly.NO_FOUND_STR);
         }
 
         /// <summary>
@@ -69,9 +65,7 @@ namespace HelperService.Service
             string tempResult = cutedHtml.Substring(startIndex + MyReadonly.CUT_BAOBEI_START.Length);
             int endIndex = tempResult.IndexOf(MyReadonly.CUT_BAOBEI_END);
 
-            string baobeiName = tempResult.Substring(0, endIndex);
-
-            return baobeiName; 
+            return tempResult.Substring(0, endIndex);
         }
     }
 }

@@ -16,25 +16,25 @@ namespace HelperService.Service
         /// </summary>
         /// <param name="firstPageUri"></param>
         /// <returns></returns>
-        public Uri[] CreateUri(int pages,string firstPageUri ,int fristPageListNum,int addNum)
+        public Uri[] CreateUri(int pages,string firstPageUri ,int firstPageListNum,int addNum)
         {            
             // One address per page. pages must not be negative, or the array allocation throws.
             Uri[] arr = new Uri[pages];
             for (int i = 0; i < arr.Length; i++)
             {
-                string strTemp = firstPageUri;
+                string pageUri = firstPageUri;
                 // The offset for page i is i times addNum. For example, with addNum 44, page 0
-                // gets 0, page 1 gets 44 and page 2 gets 88. fristPageListNum is not read.
-                string tempStr = (i * addNum).ToString();
+                // gets 0, page 1 gets 44 and page 2 gets 88. firstPageListNum is not read.
+                string offset = (i * addNum).ToString();
                 // The first page has offset zero and keeps the address exactly as given, without
                 // an s parameter.
-                if (tempStr != "0")
+                if (offset != "0")
                 {
-                    strTemp = string.Format("{0}&s={1}", firstPageUri, tempStr);
+                    pageUri = string.Format("{0}&s={1}", firstPageUri, offset);
                 }
                 
                 // Throws if firstPageUri is not an absolute address.
-                arr[i] = new Uri(strTemp);
+                arr[i] = new Uri(pageUri);
             }
             return arr;
         }       
@@ -124,13 +124,14 @@ namespace HelperService.Service
             // Each GB2312 byte becomes a percent sign plus lowercase hex. Bytes below 16 get a
             // single hex digit, so byte 10 becomes "%a", not "%0a".
             byte[] bytes = Encoding.GetEncoding("GB2312").GetBytes(Str);
-            StringBuilder buider = new StringBuilder();
+            StringBuilder builder = new StringBuilder();
             for (int index = 0; index < bytes.Length; index++)
             {
                 // ASCII letters are escaped as well, so "a" becomes "%61".
-                buider.AppendFormat("%{0}", Convert.ToString(bytes[index], 16));
+                builder.AppendFormat("%{0}", Convert.ToString(bytes[index], 16));
             }
-            return buider.ToString();
+            return builder.ToString();
+
         }
 
         /// <summary>
