@@ -132,8 +132,8 @@ namespace winSortTaobao
 
             try
             {
-                UrlCreator URLCreator = new UrlCreator();
-                returnStr = URLCreator.GetFirstPageUrl(KeyWord, tsort, platform, style, checkPara);
+                UrlCreator urlCreator = new UrlCreator();
+                returnStr = urlCreator.GetFirstPageUrl(KeyWord, tsort, platform, style, checkPara);
             }
             catch
             {
@@ -243,8 +243,7 @@ namespace winSortTaobao
                     if (img != null)
                     {
                         MemoryStream ms = new MemoryStream(img);
-                        Bitmap mmp = new Bitmap(ms);
-                        picTopAD.Image = mmp;
+                        picTopAD.Image = new Bitmap(ms);
                     }
                 });
 

@@ -17,7 +17,7 @@ namespace winSortTaobao
         /// The item tab keeps its own set of query fields, separate from the shop tab, so both tabs
         /// can hold different settings.
         /// </summary>
-        private Thread thGetSore_Baobei;
+        private Thread thGetSort_Baobei;
 
         private int pages_Baobei;
         private string sort_Baobei;
@@ -119,9 +119,9 @@ namespace winSortTaobao
                 if (cbUser_type_Baobei.Checked) checkPara_Baobei += "&user_type=1";
                 if (cbOlu_Baobei.Checked) checkPara_Baobei += "&olu=yes";
 
-                thGetSore_Baobei = new System.Threading.Thread(new ThreadStart(this.GetSoreThread_Baobei));
-                thGetSore_Baobei.IsBackground = true;
-                thGetSore_Baobei.Start();
+                thGetSort_Baobei = new Thread(new ThreadStart(this.GetSortThread_Baobei));
+                thGetSort_Baobei.IsBackground = true;
+                thGetSort_Baobei.Start();
             }
         }
 
@@ -129,10 +129,9 @@ namespace winSortTaobao
         /// Unlike the shop tab, pages are fetched one at a time on this thread. The loop stops at
         /// the first page where the item is found, so later pages are never requested.
         /// </summary>
-        private void GetSoreThread_Baobei()
+        private void GetSortThread_Baobei()
         {
-            UrlCreator URLCreator = new UrlCreator();
-            uriStr_Baobei = string.Empty;
+            UrlCreator urlCreator = new UrlCreator();
             uriStr_Baobei = GetFirstPageUrl(KeyWord_Baobei, sort_Baobei, platform_Baobei, style_Baobei, checkPara_Baobei);
 
             // The searches run on this thread; the messages and the controls are set on the
@@ -149,10 +148,10 @@ namespace winSortTaobao
             {
                 TaoboHtmlHelper tHelper = new TaoboHtmlHelper();
                 string html = tHelper.GetHtmlByUri(new Uri(uriStr_Baobei));
-                bool isHave = tHelper.IsNoFound(html);
+                bool isNoFound = tHelper.IsNoFound(html);
 
                 // A true result means the keyword returned nothing. The query ends immediately.
-                if (isHave)
+                if (isNoFound)
                 {
                     Invoke((MethodInvoker)delegate
                     {
@@ -163,13 +162,13 @@ namespace winSortTaobao
                 }
                 else
                 {
-                    string tempStr = string.Empty;
+                    string cutedHtml = string.Empty;
 
-                    TaobaoShowStyle tempstyle = (TaobaoShowStyle)int.Parse(style_Baobei);
-                    if (tempstyle == TaobaoShowStyle.grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
-                    if (tempstyle == TaobaoShowStyle.list) tempStr = tHelper.CutHtmlBySearchForList(html);
+                    TaobaoShowStyle showStyle = (TaobaoShowStyle)int.Parse(style_Baobei);
+                    if (showStyle == TaobaoShowStyle.grid) cutedHtml = tHelper.CutHtmlBySearchForGrid(html);
+                    if (showStyle == TaobaoShowStyle.list) cutedHtml = tHelper.CutHtmlBySearchForList(html);
 
-                    matchCount_Baobei = tHelper.GetMatchCount(tempStr, MyReadonly.SORT_LI_STR);
+                    matchCount_Baobei = tHelper.GetMatchCount(cutedHtml, MyReadonly.SORT_LI_STR);
                     addNum_Baobei = MyReadonly.LI_LIST_COUNT_42_40;
 
                     // The same page-size rule as the shop tab: in grid style, 45 or 42 items on
@@ -178,7 +177,7 @@ namespace winSortTaobao
                     { addNum_Baobei = MyReadonly.LI_LIST_COUNT_45_42; }
 
                     Invoke((MethodInvoker)delegate { lblState_Baobei.Text = "开始查询..."; });
-                    Uri[] uris = URLCreator.CreateUri(pages_Baobei, uriStr_Baobei, matchCount_Baobei, addNum_Baobei);
+                    Uri[] uris = urlCreator.CreateUri(pages_Baobei, uriStr_Baobei, matchCount_Baobei, addNum_Baobei);
 
                     for (int i = 0; i < uris.Length; i++)
                     {
@@ -193,7 +192,7 @@ namespace winSortTaobao
                         TaobaoParaStruct para = new TaobaoParaStruct();
                         para.QueryUrl = uri;
                         para.Seller = BaobeiName_Baobei;
-                        para.ShowStyle = tempstyle;
+                        para.ShowStyle = showStyle;
                         TaobaoReturnStruct sortList = service.GetSortForTaobao(para);
 
                         // A SortIndex of -1 means the item is not on this page, so the next page
@@ -202,14 +201,14 @@ namespace winSortTaobao
                         {
                             // The overall rank is worked out as on the shop tab. With matchCount
                             // 40 and addNum 44, position 3 on page 2 gives 3 + 40 + 0 = 43.
-                            int sortI = matchCount_Baobei + ((pageNo - 2) * addNum_Baobei);
+                            int pageBegin = matchCount_Baobei + ((pageNo - 2) * addNum_Baobei);
                             GotPageUriText_Baobei = "点击进入该宝贝查询所在结果淘宝页面";
                             GotPageUri_Baobei = uris[i].AbsoluteUri;
                             GotPageNo_Baobei = pageNo.ToString();
                             GotInPageIndex_Baobei = sortList.SortIndex.ToString();
 
                             if (pageNo == 1) GotSort_Baobei = sortList.SortIndex.ToString();
-                            else GotSort_Baobei = (sortList.SortIndex + sortI).ToString();
+                            else GotSort_Baobei = (sortList.SortIndex + pageBegin).ToString();
 
                             Invoke((MethodInvoker)ResultSetting_Baobei);
                             break;
@@ -242,8 +241,8 @@ namespace winSortTaobao
         #region 关闭查询Thread
         private void CloseThread_Baobei()
         {
-            if (thGetSore_Baobei != null)
-                thGetSore_Baobei.Abort();
+            if (thGetSort_Baobei != null)
+                thGetSort_Baobei.Abort();
         }
         #endregion
     }

@@ -48,10 +48,10 @@ namespace winSortTaobao
         private string checkPara;
         private string uriStr;
 
-        private List<HelperService.Entity.SortResultEntity> resultList;
+        private List<SortResultEntity> resultList;
 
-        private System.Threading.Thread thGetSore;
-        private System.Threading.Thread thIsGetSoreOver;
+        private System.Threading.Thread thGetSort;
+        private System.Threading.Thread thIsGetSortOver;
         private System.Threading.Thread thGetAD;
         private System.Threading.Thread thGetGongGao;
         private System.Threading.Thread thGetLastVer;
@@ -1375,9 +1375,9 @@ namespace winSortTaobao
                 if (cbUser_type_Shop.Checked) checkPara += "&user_type=1";
                 if (cbOlu_Shop.Checked) checkPara += "&olu=yes";
 
-                thGetSore = new System.Threading.Thread(new ThreadStart(this.GetSoreThread_Shop));
-                thGetSore.IsBackground = true;
-                thGetSore.Start();
+                thGetSort = new Thread(new ThreadStart(this.GetSortThread_Shop));
+                thGetSort.IsBackground = true;
+                thGetSort.Start();
             }
         }
 
@@ -1385,14 +1385,13 @@ namespace winSortTaobao
         /// The completion watcher starts before any page is queued, so it is already polling when
         /// the first page finishes.
         /// </summary>
-        private void GetSoreThread_Shop()
+        private void GetSortThread_Shop()
         {
-            thIsGetSoreOver = new System.Threading.Thread(new ThreadStart(this.IsSoreOverThread_Shop));
-            thIsGetSoreOver.IsBackground = true;
-            thIsGetSoreOver.Start();
+            thIsGetSortOver = new Thread(new ThreadStart(this.IsSortOverThread_Shop));
+            thIsGetSortOver.IsBackground = true;
+            thIsGetSortOver.Start();
 
-            UrlCreator URLCreator = new UrlCreator();
-            uriStr = string.Empty;
+            UrlCreator urlCreator = new UrlCreator();
             uriStr = GetFirstPageUrl(KeyWord, sort, platform, style, checkPara);
 
             if (string.IsNullOrEmpty(uriStr))
@@ -1410,9 +1409,9 @@ namespace winSortTaobao
                 string html = tHelper.GetHtmlByUri(new Uri(uriStr));
                 // A true result means the marketplace reported no results for the keyword. The
                 // query then ends and both shop threads are stopped.
-                bool isHave = tHelper.IsNoFound(html);
+                bool isNoFound = tHelper.IsNoFound(html);
 
-                if (isHave)
+                if (isNoFound)
                 {
                     Invoke((MethodInvoker)delegate
                     {
@@ -1423,15 +1422,15 @@ namespace winSortTaobao
                 }
                 else
                 {
-                    string tempStr = string.Empty;
+                    string cutedHtml = string.Empty;
 
                     // The first page is trimmed to its result block according to the display style
                     // before the item markers are counted.
-                    TaobaoShowStyle tempstyle = (TaobaoShowStyle)int.Parse(style);
-                    if (tempstyle == TaobaoShowStyle.grid) tempStr = tHelper.CutHtmlBySearchForGrid(html);
-                    if (tempstyle == TaobaoShowStyle.list) tempStr = tHelper.CutHtmlBySearchForList(html);
+                    TaobaoShowStyle showStyle = (TaobaoShowStyle)int.Parse(style);
+                    if (showStyle == TaobaoShowStyle.grid) cutedHtml = tHelper.CutHtmlBySearchForGrid(html);
+                    if (showStyle == TaobaoShowStyle.list) cutedHtml = tHelper.CutHtmlBySearchForList(html);
 
-                    matchCount = tHelper.GetMatchCount(tempStr, MyReadonly.SORT_LI_STR);
+                    matchCount = tHelper.GetMatchCount(cutedHtml, MyReadonly.SORT_LI_STR);
                     addNum = MyReadonly.LI_LIST_COUNT_42_40;
 
                     // In grid style, a first page with 45 or 42 items means later pages use the
@@ -1441,7 +1440,7 @@ namespace winSortTaobao
 
                     // Page numbers are 1-based and passed to each pool item as "index|url". The
                     // split in GetSortPool_Shop relies on the index containing no '|'.
-                    Uri[] uris = URLCreator.CreateUri(pages, uriStr, matchCount, addNum);
+                    Uri[] uris = urlCreator.CreateUri(pages, uriStr, matchCount, addNum);
 
                     for (int i = 0; i < uris.Length; i++)
                     {
@@ -1456,7 +1455,7 @@ namespace winSortTaobao
         /// This spins until every requested page has reported completion. It then applies the sort,
         /// re-enables the button, and stops the query threads.
         /// </summary>
-        private void IsSoreOverThread_Shop()
+        private void IsSortOverThread_Shop()
         {
             while (true)
             {
@@ -1478,8 +1477,7 @@ namespace winSortTaobao
             // Several pages run at once, and two threads setting one control at once can crash
             // its drawing, so the controls, the list and the table are set on the window's thread.
             Invoke((MethodInvoker)delegate { lblState_Shop.Text = "开始查询..."; });
-            string oStr = o.ToString();
-            string[] oItems = oStr.Split('|');
+            string[] oItems = o.ToString().Split('|');
 
             int pIndex = int.Parse(oItems[0]);
             Uri uri = new Uri(oItems[1]);
@@ -1495,14 +1493,14 @@ namespace winSortTaobao
             // This is the offset added to in-page positions on page 2 and later: the first-page
             // count plus addNum for each page between. With matchCount 40 and addNum 44, item 5 on
             // page 3 gets 5 + 40 + 44 = 89.
-            int sortI = matchCount + ((pIndex - 2) * addNum);
+            int pageBegin = matchCount + ((pIndex - 2) * addNum);
 
             for (int i = 0; i < sortList.SortIndexList.Count; i++)
             {
                 string sortStr = string.Empty;
                 // On page 1 the in-page position is already the overall rank.
                 if (pIndex == 1) sortStr = sortList.SortIndexList[i].Sort.ToString();
-                else sortStr = (sortList.SortIndexList[i].Sort + sortI).ToString();
+                else sortStr = (sortList.SortIndexList[i].Sort + pageBegin).ToString();
 
                 SortResultEntity entity = new SortResultEntity();
                 entity.Sort = sortStr;
@@ -1529,14 +1527,13 @@ namespace winSortTaobao
 
         private void InsertResult(string sortStr, string pageNo, string uriLink, string BaobeiName)
         {
-            List<SortResultEntity> list = resultList;
             SortResultEntity entity = new SortResultEntity();
             entity.Sort = sortStr;
             entity.SortIndex = int.Parse(sortStr);
             entity.PageNo = pageNo;
             entity.PageUri = uriLink;
             entity.Baobei = BaobeiName;
-            list.Add(entity);
+            resultList.Add(entity);
         }
 
         #region CompareResult
@@ -1572,11 +1569,11 @@ namespace winSortTaobao
         /// </summary>
         private void CloseThread_Shop()
         {
-            if (thIsGetSoreOver != null)
-                thIsGetSoreOver.Abort();
+            if (thIsGetSortOver != null)
+                thIsGetSortOver.Abort();
 
-            if (thGetSore != null)
-                thGetSore.Abort();
+            if (thGetSort != null)
+                thGetSort.Abort();
         }
         #endregion
 
