@@ -44,8 +44,8 @@ namespace winZhuiciMain_Taobao
         /// <summary>
         /// 当前是否有任务正在执行
         /// </summary>
-        private bool IsTastRun_Shop = false;
-        private bool IsTastRun_Baobei = false;
+        private bool IsTaskRun_Shop = false;
+        private bool IsTaskRun_Baobei = false;
 
         //定时器
         private System.Timers.Timer timerShop = new System.Timers.Timer();
@@ -447,7 +447,7 @@ namespace winZhuiciMain_Taobao
             // so no scheduled second is skipped.
             if (string.Format("{0:T}", DateTime.Now) == nextTime_Baobei)
             {
-                IsTastRun_Baobei = true;
+                IsTaskRun_Baobei = true;
                 string time = nextTime_Baobei;
                 // The next time point is advanced before the long search starts. A second tick in
                 // the same second then no longer matches, so the run is not started twice.
@@ -469,7 +469,7 @@ namespace winZhuiciMain_Taobao
                 }
                 Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询单个宝贝排名计划任务执行结束 结果：" + strResult); });
 
-                IsTastRun_Baobei = false;
+                IsTaskRun_Baobei = false;
 
                 // SettingNextTime_Baobei leaves nextTime_Baobei unchanged when no later time
                 // remains. An unchanged value therefore means this was the last time point of the
@@ -494,7 +494,7 @@ namespace winZhuiciMain_Taobao
             // checked every 800 ms, so each second is seen at least once.
             if (string.Format("{0:T}", DateTime.Now) == nextTime_Shop)
             {
-                IsTastRun_Shop = true;
+                IsTaskRun_Shop = true;
                 string time = nextTime_Shop;
                 // Advancing first keeps a tick later in the same second from matching this time
                 // point again.
@@ -516,7 +516,7 @@ namespace winZhuiciMain_Taobao
                 }
                 Invoke((MethodInvoker)delegate { WriteLog("时间点" + time + "查询网店所有宝贝排名计划任务执行结束 结果：" + strResult); });
 
-                IsTastRun_Shop = false;
+                IsTaskRun_Shop = false;
 
                 // An unchanged nextTime_Shop means no later time point exists, so the plan stops
                 // itself.
@@ -643,33 +643,32 @@ namespace winZhuiciMain_Taobao
                         if (planEntity_Shop.User_type) checkPara += "&user_type=1";
                         if (planEntity_Shop.Olu) checkPara += "&olu=yes";
 
-                        var g = new UrlCreator();
-                        string firstUrl = string.Empty;
+                        var urlCreator = new UrlCreator();
                         //取得第一页Url
-                        firstUrl = GetFirstPageUrl(keyword, tsort, platform, style, checkPara);
+                        string firstUrl = GetFirstPageUrl(keyword, tsort, platform, style, checkPara);
                         if (string.IsNullOrEmpty(firstUrl))
                         {
                             return false;
                         }
                         //取得第一页HTML
-                        var umh = new TaoboHtmlHelper();
-                        string allHtmlCode = umh.GetHtmlByUri(new Uri(firstUrl));
+                        var htmlHelper = new TaoboHtmlHelper();
+                        string allHtmlCode = htmlHelper.GetHtmlByUri(new Uri(firstUrl));
                         // A "not found" page skips this keyword only; the seller's other keywords
                         // are still searched.
-                        if (umh.IsNoFound(allHtmlCode)) continue;
+                        if (htmlHelper.IsNoFound(allHtmlCode)) continue;
 
                         string cutHtml = string.Empty;
                         // Style is stored as the numeric value of TaobaoShowStyle. A value that is
                         // not a number throws here, and the whole run is reported as failed.
                         var taobaoShowStyle = (TaobaoShowStyle)int.Parse(style);
                         if (taobaoShowStyle == TaobaoShowStyle.grid)
-                            cutHtml = umh.CutHtmlBySearchForGrid(allHtmlCode);
+                            cutHtml = htmlHelper.CutHtmlBySearchForGrid(allHtmlCode);
                         if (taobaoShowStyle == TaobaoShowStyle.list)
-                            cutHtml = umh.CutHtmlBySearchForList(allHtmlCode);
+                            cutHtml = htmlHelper.CutHtmlBySearchForList(allHtmlCode);
 
                         // The first page is counted on its own because its item count can differ
                         // from the count on later pages.
-                        int firstPage = umh.GetMatchCount(cutHtml, MyReadonly.SORT_LI_STR);
+                        int firstPage = htmlHelper.GetMatchCount(cutHtml, MyReadonly.SORT_LI_STR);
                         int everyPage = MyReadonly.LI_LIST_COUNT_42_40;
 
                         // The alternative per-page count is used only when style is "0" and the
@@ -679,14 +678,14 @@ namespace winZhuiciMain_Taobao
                             everyPage = MyReadonly.LI_LIST_COUNT_45_42;
                         }
 
-                        Uri[] uriArray = g.CreateUri(pageCount, firstUrl, firstPage, everyPage);
+                        Uri[] uriArray = urlCreator.CreateUri(pageCount, firstUrl, firstPage, everyPage);
                         for (int p = 0; p < uriArray.Length; p++)
                         {
                             Uri uri = uriArray[p];
                             int page = p + 1;
 
                             //获取排名结果
-                            var ums = new TaoBaoHelper();
+                            var taobaoHelper = new TaoBaoHelper();
                             TaobaoParaStruct paraStruct = new TaobaoParaStruct()
                             {
                                 QueryUrl = uri,
@@ -694,13 +693,13 @@ namespace winZhuiciMain_Taobao
                                 ShowStyle = taobaoShowStyle
                             };
 
-                            TaobaoReturnStruct result = ums.GetSortForTaobaoForSL(paraStruct);
+                            TaobaoReturnStruct result = taobaoHelper.GetSortForTaobaoForSL(paraStruct);
 
                             // Page 1 ranks are used as they are. For a later page, the rank is
                             // Sort + firstPage + (page - 2) * everyPage. For example, with
                             // firstPage 45 and everyPage 44, item 5 on page 3 gets rank 5 + 45 +
                             // 44 = 94.
-                            int pagBegin = firstPage + (page - 2) * everyPage;
+                            int pageBegin = firstPage + (page - 2) * everyPage;
                             for (int j = 0; j < result.SortIndexList.Count; j++)
                             {
                                 int index;
@@ -710,7 +709,7 @@ namespace winZhuiciMain_Taobao
                                 }
                                 else
                                 {
-                                    index = result.SortIndexList[j].Sort + pagBegin;
+                                    index = result.SortIndexList[j].Sort + pageBegin;
                                 }
 
                                 keywordItem.sorts.Add(new SortReturnStruct
@@ -726,9 +725,8 @@ namespace winZhuiciMain_Taobao
                     }
 
                     //保存文件
-                    string filePath = MyReadonly.TASKPATH_SHOP;
-                    filePath = String.Format(filePath, Application.StartupPath, DateTime.Now.ToString("yyyyMMdd"),
-                                             time.Replace(":", "_"));
+                    string filePath = String.Format(MyReadonly.TASKPATH_SHOP, Application.StartupPath, DateTime.Now.ToString("yyyyMMdd"),
+                                                    time.Replace(":", "_"));
                     // The directory must exist before SaveTxtFile is called.
                     FileHelper.CreateFileDirectory(filePath);
                     string strResultEntity = SimpleSerializer.Serialize(resultEntity);
@@ -771,18 +769,17 @@ namespace winZhuiciMain_Taobao
                     if (planEntity_Baobei.User_type) checkPara += "&user_type=1";
                     if (planEntity_Baobei.Olu) checkPara += "&olu=yes";
 
-                    var g = new UrlCreator();
-                    string firstUrl = string.Empty;
+                    var urlCreator = new UrlCreator();
                     //取得第一页Url
-                    firstUrl = GetFirstPageUrl(planEntity_Baobei.MappingList[i].Keyword, tsort, platform, style, checkPara);
+                    string firstUrl = GetFirstPageUrl(planEntity_Baobei.MappingList[i].Keyword, tsort, platform, style, checkPara);
                     if (string.IsNullOrEmpty(firstUrl))
                     {
                         return false;
                     }
                     //取得第一页HTML
-                    var umh = new TaoboHtmlHelper();
-                    string allHtmlCode = umh.GetHtmlByUri(new Uri(firstUrl));
-                    if (umh.IsNoFound(allHtmlCode))
+                    var htmlHelper = new TaoboHtmlHelper();
+                    string allHtmlCode = htmlHelper.GetHtmlByUri(new Uri(firstUrl));
+                    if (htmlHelper.IsNoFound(allHtmlCode))
                     {
                         // A "not found" page skips this mapping only; the later mappings are still
                         // searched.
@@ -791,11 +788,11 @@ namespace winZhuiciMain_Taobao
                     string cutHtml = string.Empty;
                     var taobaoShowStyle = (TaobaoShowStyle)int.Parse(style);
                     if (taobaoShowStyle == TaobaoShowStyle.grid)
-                        cutHtml = umh.CutHtmlBySearchForGrid(allHtmlCode);
+                        cutHtml = htmlHelper.CutHtmlBySearchForGrid(allHtmlCode);
                     if (taobaoShowStyle == TaobaoShowStyle.list)
-                        cutHtml = umh.CutHtmlBySearchForList(allHtmlCode);
+                        cutHtml = htmlHelper.CutHtmlBySearchForList(allHtmlCode);
 
-                    int firstPage = umh.GetMatchCount(cutHtml, MyReadonly.SORT_LI_STR);
+                    int firstPage = htmlHelper.GetMatchCount(cutHtml, MyReadonly.SORT_LI_STR);
                     int everyPage = MyReadonly.LI_LIST_COUNT_42_40;
 
                     if ((firstPage == 45 || firstPage == 42) && style == "0")
@@ -803,14 +800,14 @@ namespace winZhuiciMain_Taobao
                         everyPage = MyReadonly.LI_LIST_COUNT_45_42;
                     }
 
-                    Uri[] uriArray = g.CreateUri(pageCount, firstUrl, firstPage, everyPage);
+                    Uri[] uriArray = urlCreator.CreateUri(pageCount, firstUrl, firstPage, everyPage);
                     for (int p = 0; p < uriArray.Length; p++)
                     {
                         Uri uri = uriArray[p];
                         int page = p + 1;
 
                         //获取排名结果
-                        var ums = new TaoBaoHelper();
+                        var taobaoHelper = new TaoBaoHelper();
                         TaobaoParaStructForBaobeis paraStruct = new TaobaoParaStructForBaobeis()
                         {
                             QueryUrl = uri,
@@ -819,11 +816,11 @@ namespace winZhuiciMain_Taobao
                             Baobeis = planEntity_Baobei.MappingList[i].Baobei
                         };
 
-                        TaobaoReturnStruct result = ums.GetSortForTaobaoForBaobeis(paraStruct);
+                        TaobaoReturnStruct result = taobaoHelper.GetSortForTaobaoForBaobeis(paraStruct);
 
                         // Offsets work as in BeginPlan_Shop. Later pages add firstPage + (page -
                         // 2) * everyPage to the rank on the page.
-                        int pagBegin = firstPage + (page - 2) * everyPage;
+                        int pageBegin = firstPage + (page - 2) * everyPage;
 
                         for (int j = 0; j < result.SortIndexList.Count; j++)
                         {
@@ -848,7 +845,7 @@ namespace winZhuiciMain_Taobao
                                 }
                                 else
                                 {
-                                    index = result.SortIndexList[j].Sort + pagBegin;
+                                    index = result.SortIndexList[j].Sort + pageBegin;
                                 }
                                 item.Sort = index;
                             }
@@ -858,9 +855,8 @@ namespace winZhuiciMain_Taobao
                 }
 
                 //保存文件
-                string filePath = MyReadonly.TASKPATH_BAOBEI;
-                filePath = String.Format(filePath, Application.StartupPath, DateTime.Now.ToString("yyyyMMdd"),
-                                         time.Replace(":", "_"));
+                string filePath = String.Format(MyReadonly.TASKPATH_BAOBEI, Application.StartupPath, DateTime.Now.ToString("yyyyMMdd"),
+                                                time.Replace(":", "_"));
                 FileHelper.CreateFileDirectory(filePath);
                 string strResultEntity = SimpleSerializer.Serialize(resultEntity);
                 bIsSuccess = FileHelper.SaveTxtFile(filePath, strResultEntity, Encoding.GetEncoding("utf-8"), false);
@@ -991,8 +987,8 @@ namespace winZhuiciMain_Taobao
         {
             if (planEntity_Shop != null)
             {
-                var time = new ShowTime(planEntity_Shop.Times);
-                time.Show();
+                var showTime = new ShowTime(planEntity_Shop.Times);
+                showTime.Show();
             }
             else
             {
@@ -1003,8 +999,8 @@ namespace winZhuiciMain_Taobao
         {
             if (planEntity_Baobei != null)
             {
-                var time = new ShowTime(planEntity_Baobei.Times);
-                time.Show();
+                var showTime = new ShowTime(planEntity_Baobei.Times);
+                showTime.Show();
             }
             else
             {
@@ -1028,8 +1024,8 @@ namespace winZhuiciMain_Taobao
             // empty string as a failed run.
             try
             {
-                var g = new UrlCreator();
-                return g.GetFirstPageUrl(KeyWord, tsort, platform, style, checkPara);
+                var urlCreator = new UrlCreator();
+                return urlCreator.GetFirstPageUrl(KeyWord, tsort, platform, style, checkPara);
             }
             catch
             {
@@ -1143,8 +1139,7 @@ namespace winZhuiciMain_Taobao
                     if (bytesImage != null)
                     {
                         MemoryStream ms = new MemoryStream(bytesImage);
-                        Bitmap bmp = new Bitmap(ms);
-                        picTopAD.Image = bmp;
+                        picTopAD.Image = new Bitmap(ms);
                     }
                 });
 
@@ -1258,14 +1253,14 @@ namespace winZhuiciMain_Taobao
             try
             {
                 GongGaoService gongGaoService = new GongGaoService();
-                string llblGongGaoFullContent = gongGaoService.GetHtml();
+                string gongGaoHtml = gongGaoService.GetHtml();
                 gongGaoService.Dispose();
 
-                if (!string.IsNullOrEmpty(llblGongGaoFullContent))
+                if (!string.IsNullOrEmpty(gongGaoHtml))
                 {
                     // The notice opens on the window's thread, and this background thread waits
                     // until it is closed.
-                    Invoke((MethodInvoker)delegate { using (GongGao gongGao = new GongGao(llblGongGaoFullContent)) gongGao.ShowDialog(); });
+                    Invoke((MethodInvoker)delegate { using (GongGao gongGao = new GongGao(gongGaoHtml)) gongGao.ShowDialog(); });
                 }
             }
             catch (Exception)
