@@ -131,7 +131,6 @@ namespace HelperService.Service
                 builder.AppendFormat("%{0}", Convert.ToString(bytes[index], 16));
             }
             return builder.ToString();
-
         }
 
         /// <summary>
